@@ -20,6 +20,9 @@ using PRITETO.WP9_2019;
 using WP9_2019ULV.Enums;
 using WP9_2019ULV.UMAListView;
 using WP9_2019ULV.Setting;
+using Datastruct = PRITETO.WP9_2019.Datastruct;
+using ExtensionSetting = WP9_2019ULV.Setting.ExtensionSetting;
+using Sorter = WP9_2019ULV.UMAListView.Sorter;
 
 namespace WP9_2019ULV
 {
@@ -363,7 +366,7 @@ namespace WP9_2019ULV
                     // Writes back only when both the view and the extension's manifest are in
                     // write mode. Otherwise the returned record is discarded and the row keeps its
                     // old values.
-                    if (Mode == ReadWriteMode.W && manifest.Mode == ReadWriteMode.W)
+                    if (Mode == ReadWriteMode.ReadWrite && manifest.Mode == ReadWriteMode.ReadWrite)
                     {
                         WP9.HDamTable.SetData(horse_num, ref data);
                         WP9.HDamTable.Commit(horse_num);

@@ -16,7 +16,6 @@ using System.Reflection;
 using PRITETO.WP9_2019.MemoryTable;
 using PRITETO.WP9_2019.Datastruct;
 using PRITETO.WP9_2019.Person.Name;
-using PRITETO.WP9_2019.Config;
 using ReadWriteMode = PRITETO.WP9_2019.ReadWriteMode;
 
 using WP9_2019ULV.UMAListView;

@@ -21,6 +21,7 @@ using WP9_2019ULV.Setting.ExtensionSetting;
 using PRITETO.WP9_2019;
 using PRITETO.WP9_2019.Datastruct;
 using SpoilerLikeControls;
+using Sorter = WP9_2019ULV.UMAListView.Sorter;
 
 namespace WP9_2019ULV
 {
@@ -330,9 +331,9 @@ namespace WP9_2019ULV
                 // wrapped in TargetInvocationException.
                 data = (HSireData)method.Invoke(null, extension_arg);
                 // 更新用のモードとマニフェストのモードが更新用なら変更を反映する
-                if (Mode == ReadWriteMode.UPDATE && manifest.Mode == ReadWriteMode.UPDATE)
+                if (Mode == ReadWriteMode.ReadWrite && manifest.Mode == ReadWriteMode.ReadWrite)
                 {
-                    // Reached only when both the view's Mode and the manifest's Mode are UPDATE.
+                    // Reached only when both the view's Mode and the manifest's Mode are ReadWrite.
                     // Otherwise the returned record is dropped and the row stays as built.
                     WP9.HSireTable.SetData(horse_num, ref data);
                     WP9.HSireTable.Commit(horse_num);

@@ -14,6 +14,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using WP9_2019ULV.UMAListView;
+using Sorter = WP9_2019ULV.UMAListView.Sorter;
 using WP9_2019ULV.Setting.ExtensionSetting;
 using PRITETO.WP9_2019.Datastruct;
 using PRITETO.WP9_2019;

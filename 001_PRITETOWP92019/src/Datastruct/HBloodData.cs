@@ -242,11 +242,11 @@ namespace PRITETO.WP9_2019.Datastruct
                 new DataStructPropertyInfo(typeof(HBloodData).GetProperty("factor_right"), 4, 15, "因子右", "0=スピード 1=スタミナ 2=パワー 3=瞬発力 4=勝負根性\r\n5=柔軟性 6=早熟 7=晩成 8=気性灘 9=無し"),
             },
             new DataStructPropertyInfo[]{
-                new DataStructPropertyInfo(typeof(HSireData).GetProperty("mare_line_num"), 32, 0xffff_ffff, "牝系図番号", ""),
+                new DataStructPropertyInfo(typeof(HBloodData).GetProperty("mare_line_num"), 32, 0xffff_ffff, "牝系図番号", ""),
             },
             new DataStructPropertyInfo[]{
-                new DataStructPropertyInfo(typeof(HSireData).GetProperty("padding_5"), 16, 65535, "", ""),
-                new DataStructPropertyInfo(typeof(HSireData).GetProperty("birth"), 16, 65535, "生年", ""),
+                new DataStructPropertyInfo(typeof(HBloodData).GetProperty("padding_5"), 16, 65535, "", ""),
+                new DataStructPropertyInfo(typeof(HBloodData).GetProperty("birth"), 16, 65535, "生年", ""),
             },
             new DataStructPropertyInfo[]{
                 new DataStructPropertyInfo(typeof(HBloodData).GetProperty("name_left"), 16, 65535, "馬名前半番号", ""),

@@ -5,7 +5,6 @@
  */
 using System;
 using PRITETO.WP9_2019.Helper;
-using PRITETO.WP9_2019.Exception;
 using PRITETO.WP9_2019.Datastruct;
 
 namespace PRITETO.WP9_2019.MemoryTable

@@ -180,7 +180,7 @@ namespace WP9_2019ULV.Setting
                     VersionConfigAssembly = new WPVersionConfig.Assembly()
                     {
                         AssemblyName = "PRITETO.WP9_2019.Configuration",
-                        ClassName = "PRITETO.WP9_2019.Configuration.V103",
+                        ClassName = "PRITETO.WP9_2019.Configuration.V102",
                         AssemblyString = "WP9_2019 1.0.3.0"
                     },
 

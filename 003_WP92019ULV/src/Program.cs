@@ -1,0 +1,2 @@
+// PLACEHOLDER
+namespace WP9_2019ULV { static class Program { static void Main() { } } }
