@@ -1,0 +1,16 @@
+#!/usr/bin/env bash
+# Builds the stand-ins and the solution, then runs the xunit tests under Mono and Xvfb.
+set -euo pipefail
+cd "$(dirname "$0")"
+bash stubs/build.sh
+dotnet build WP9_2019.slnx -nologo -v q
+runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+export MONO_IOMAP=all
+set +e
+xvfb-run -a -s '-screen 0 1280x1024x24' mono "$runner" tests/WP9_2019.Tests/bin/Debug/net48/WP9_2019.Tests.dll -noshadow -parallel none | tee /tmp/wp9-tests.log
+status=${PIPESTATUS[0]}
+set -e
+summary=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*, Skipped: [0-9]*' /tmp/wp9-tests.log | tail -1)
+read -r total errors failed skipped <<< "$(echo "$summary" | tr -dc '0-9 ' | tr -s ' ')"
+echo "$((total - errors - failed - skipped)) passed, $((errors + failed)) failed, $skipped skipped"
+exit "$status"
