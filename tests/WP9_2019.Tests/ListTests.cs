@@ -121,5 +121,81 @@ namespace WP9_2019.Tests
                 Assert.Equal("ルーカス", Column(list, "kana")[0]);
             }
         }
+    
+        [Fact]
+        public void MainFormShowsTheWeekAndYearItAcquired()
+        {
+            using (new Game())
+            {
+                Assert.Equal("2019年 10週 (読み込みのみ)", Acquired().StatusLabel.Text);
+            }
+        }
+
+        [Fact]
+        public void DamAndSireRowsAndComputedColumns()
+        {
+            using (new Game())
+            {
+                MainForm form = Acquired(setting => setting.DispNameType = WP9_2019ULV.Enums.NameType.ENGLISH);
+                ListView dams = List(form, "繁殖牝馬");
+                // English only where the blood record asks for it.
+                Assert.Equal(new[] { "Target Lady", "クラブクイーン", "Stayer Maid", "ユーロプリンセス", "オールドクイーン", "White Bell" }, Column(dams, "name"));
+                Assert.Equal(new[] { "日", "日", "米", "欧", "日", "米" }, Column(dams, "country"));
+                Assert.Equal(new[] { "7", "8", "10", "6", "22", "5" }, Column(dams, "age"));
+                Assert.Equal(new[] { "72", "53", "83", "66", "43", "55" }, Column(dams, "subpara"));
+                Assert.Equal(new[] { "ハッピーメモリー系", "シルバーメア系", "シルバーメア系", "ノーザンローズ系", "シルバーメア系", "ノーザンローズ系" }, Column(dams, "mare_line"));
+                Assert.Equal(new[] { "Euro Star", "", "", "", "", "" }, Column(dams, "tanetsuke_sire"));
+                Assert.Equal(new[] { "", "Mirai No Hoshi", "", "", "", "" }, Column(dams, "zyutai_shizitsu_name"));
+
+                ListView sires = List(form, "種牡馬");
+                Assert.Equal(new[] { "Sample King", "ホワイトクラウン", "American Dream", "Euro Star", "オールドマスター", "Club Hero" }, Column(sires, "name"));
+                Assert.Equal(new[] { "サンプルファーザー系", "ユーロマスター系", "ノーザンウインド系", "ユーロマスター系", "ノーザンキング系", "ノーザンキング系" }, Column(sires, "family_line"));
+                Assert.Equal(new[] { "○", "", "SSH", "○", "", "" }, Column(sires, "is_sizitsu"));
+                Assert.Equal(new[] { "30,000", "7,500", "20,000", "15,000", "2,500", "4,000" }, Column(sires, "tanetsuke"));
+
+                form.Setting.DispNameType = WP9_2019ULV.Enums.NameType.KANA;
+                form.Acquire();
+                Assert.Equal("サンプルキング", Column(List(form, "種牡馬"), "name")[0]);
+            }
+        }
+
+        /// <summary>
+        /// Each condition of the horse lists: retired, active, own farm, club, country and the
+        /// game's current horse.
+        /// </summary>
+        [Theory]
+        [InlineData("Status_Intai", false, new[] { 0, 1, 2, 3, 5 })]
+        [InlineData("Status_Geneki", false, new[] { 4 })]
+        [InlineData("OwnerHorse", true, new[] { 0, 3, 5 })]
+        [InlineData("ClubHorse", true, new[] { 1 })]
+        [InlineData("Country_JAPAN", false, new[] { 2, 3, 5 })]
+        [InlineData("Country_USA", false, new[] { 0, 1, 3, 4 })]
+        [InlineData("Country_EURO", false, new[] { 0, 1, 2, 4, 5 })]
+        [InlineData("CurrentHorse", true, new[] { 1 })]
+        public void DamListFollowsEachCondition(string condition, bool value, int[] dams)
+        {
+            using (new Game())
+            {
+                MainForm form = Acquired(setting => typeof(DispCondSetting).GetField(condition).SetValue(setting.DispHorseDamSetting, value));
+                Assert.Equal(dams.Select(n => "0x" + n.ToString("X4")), Column(List(form, "繁殖牝馬"), "id"));
+            }
+        }
+
+        [Fact]
+        public void SireListFollowsItsConditions()
+        {
+            using (new Game())
+            {
+                MainForm form = Acquired(setting =>
+                {
+                    setting.DispHorseSireSetting.OwnerHorse = true;
+                    setting.DispHorseSireSetting.Country_JAPAN = false;
+                });
+                Assert.Equal(new[] { "0x0004" }, Column(List(form, "種牡馬"), "id"));
+                form.Setting.DispHorseSireSetting.CurrentHorse = true;
+                form.Acquire();
+                Assert.Equal(new[] { "0x0002" }, Column(List(form, "種牡馬"), "id"));
+            }
+        }
     }
 }
