@@ -1,7 +1,8 @@
 /*
  * One family-line (系統) record, 11 words: the line's name (20 bytes of Shift-JIS text in the
- * first five words), its parent line, the trait it passes on and whether it is a parent line
- * (親系統) in each breeding area; the remaining words are not decoded.
+ * first five words), its parent line, the trait it passes on, whether it is a parent line
+ * (親系統) in each breeding area and the line it forms a nick with; the remaining words are not
+ * decoded.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -21,7 +22,8 @@ namespace PRITETO.WP9_2019.Datastruct
         public const uint oya_japan_MAXVALUE = 0x1;
         public const uint oya_usa_MAXVALUE = 0x1;
         public const uint oya_euro_MAXVALUE = 0x1;
-        public const uint padding_1_MAXVALUE = 0x1ffff;
+        public const uint nicks_line_num_MAXVALUE = 0xff;
+        public const uint padding_1_MAXVALUE = 0x1ff;
         public const uint padding_w6_MAXVALUE = 0xffffffff;
         public const uint padding_w7_MAXVALUE = 0xffffffff;
         public const uint padding_w8_MAXVALUE = 0xffffffff;
@@ -100,10 +102,15 @@ namespace PRITETO.WP9_2019.Datastruct
             get { return (__bitfield5 >> 14) & oya_euro_MAXVALUE; }
             set { if (value > oya_euro_MAXVALUE) { throw new ArgumentException("最大値を超えてます(0-1)"); } __bitfield5 = (__bitfield5 & ~(0x1U << 14)) | (value << 14); }
         }
+        public uint nicks_line_num
+        {
+            get { return (__bitfield5 >> 15) & nicks_line_num_MAXVALUE; }
+            set { if (value > nicks_line_num_MAXVALUE) { throw new ArgumentException("最大値を超えてます(0-255)"); } __bitfield5 = (__bitfield5 & ~(0xffU << 15)) | (value << 15); }
+        }
         public uint padding_1
         {
-            get { return (__bitfield5 >> 15) & padding_1_MAXVALUE; }
-            set { if (value > padding_1_MAXVALUE) { throw new ArgumentException("最大値を超えてます(0-131071)"); } __bitfield5 = (__bitfield5 & ~(0x1ffffU << 15)) | (value << 15); }
+            get { return (__bitfield5 >> 23) & padding_1_MAXVALUE; }
+            set { if (value > padding_1_MAXVALUE) { throw new ArgumentException("最大値を超えてます(0-511)"); } __bitfield5 = (__bitfield5 & ~(0x1ffU << 23)) | (value << 23); }
         }
         public uint padding_w6
         {
@@ -178,7 +185,8 @@ namespace PRITETO.WP9_2019.Datastruct
                 new DataStructPropertyInfo(typeof(HFamilyLineData).GetProperty("oya_japan"), 1, 1, "親系統(日本)", ""),
                 new DataStructPropertyInfo(typeof(HFamilyLineData).GetProperty("oya_usa"), 1, 1, "親系統(米国)", ""),
                 new DataStructPropertyInfo(typeof(HFamilyLineData).GetProperty("oya_euro"), 1, 1, "親系統(欧州)", ""),
-                new DataStructPropertyInfo(typeof(HFamilyLineData).GetProperty("padding_1"), 17, 131071, "", ""),
+                new DataStructPropertyInfo(typeof(HFamilyLineData).GetProperty("nicks_line_num"), 8, 255, "ニックス系統番号", "ニックスになる相手の系統番号 0=なし"),
+                new DataStructPropertyInfo(typeof(HFamilyLineData).GetProperty("padding_1"), 9, 511, "", ""),
             },
             new DataStructPropertyInfo[]{
                 new DataStructPropertyInfo(typeof(HFamilyLineData).GetProperty("padding_w6"), 32, 4294967295, "", ""),
