@@ -4,7 +4,8 @@ set -euo pipefail
 cd "$(dirname "$0")"
 bash stubs/build.sh
 dotnet build WP9_2019.slnx -nologo -v q
-runner=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
+runner="$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 export MONO_IOMAP=all
 set +e
 xvfb-run -a -s '-screen 0 1280x1024x24' mono "$runner" tests/WP9_2019.Tests/bin/Debug/net48/WP9_2019.Tests.dll -noshadow -parallel none | tee /tmp/wp9-tests.log
