@@ -20,14 +20,11 @@ namespace PRITETO.WP9_2019.MemoryTable
         public uint RecordMaxLength;
     }
 
-    public class PersonNameTableConfiguration
+    public class PersonNameTableConfiguration : ProcessMemoryTableConfiguration
     {
-        public ulong PointerAddress;
-        public uint RecordSize;
-        public uint RecordMaxLength;
     }
 
-    static class GameText
+    public static class GameText
     {
         static readonly Encoding sjis_ = Encoding.GetEncoding(932);
 
@@ -92,23 +89,18 @@ namespace PRITETO.WP9_2019.MemoryTable
     /// <summary>
     /// 人名テーブルクラス
     /// </summary>
-    public class PersonNameTable
+    public class PersonNameTable : ProcessMemoryTable
     {
-        private ProcessMemory pm_;
-        private PersonNameTableConfiguration config_;
-
         public PersonNameTable(ProcessMemory pm, ConfigurationInterface config)
+            : base(pm, config.PersonNameTable)
         {
-            pm_ = pm;
-            config_ = config.PersonNameTable;
         }
 
         public NameData this[int n]
         {
             get
             {
-                ulong table = BitConverter.ToUInt64(pm_.ReadMemory(config_.PointerAddress, 8), 0);
-                byte[] bytes = pm_.ReadMemory(table + (ulong)n * config_.RecordSize, (int)config_.RecordSize);
+                byte[] bytes = Read((uint)n);
                 return new NameData()
                 {
                     FamilyName = GameText.Decode(bytes, 0, 10),
