@@ -4,22 +4,36 @@
  * ("0鹿毛 1鹿毛 …", "0=激2 1=激 …"); a value the legend does not list is shown as its number.
  */
 using System;
+using System.Collections.Generic;
 using System.Linq;
-using System.Text;
 using System.Text.RegularExpressions;
 using PRITETO.WP9_2019;
 using PRITETO.WP9_2019.Datastruct;
+using PRITETO.WP9_2019.MemoryTable;
 using WP9_2019ULV.Enums;
 namespace WP9_2019ULV.UMAListView
 {
     public static class Helper
     {
-        static readonly Encoding sjis_ = Encoding.GetEncoding(932);
-
         /// <summary>
         /// properties の中で name という名前のプロパティの説明文から、値 v の項目（"3晩成" の "晩成"）を返す
         /// </summary>
         static string 凡例(DataStructPropertyInfo[][] properties, string name, uint v)
+        {
+            // Every cell of a list asks again, so each answer is kept once found.
+            var key = Tuple.Create(properties, name, v);
+            string text;
+            if (!凡例キャッシュ.TryGetValue(key, out text))
+            {
+                text = 凡例を読む(properties, name, v);
+                凡例キャッシュ[key] = text;
+            }
+            return text;
+        }
+        static readonly Dictionary<Tuple<DataStructPropertyInfo[][], string, uint>, string> 凡例キャッシュ =
+            new Dictionary<Tuple<DataStructPropertyInfo[][], string, uint>, string>();
+
+        static string 凡例を読む(DataStructPropertyInfo[][] properties, string name, uint v)
         {
             string description = properties.SelectMany(word => word).First(p => p.Property.Name == name).Description;
             // The number must start an entry and be followed by a non-digit, so 1 does not match "10芦毛白".
@@ -33,8 +47,7 @@ namespace WP9_2019ULV.UMAListView
         static string 文字列(params uint[] words)
         {
             byte[] bytes = words.SelectMany(BitConverter.GetBytes).ToArray();
-            int end = Array.IndexOf(bytes, (byte)0);
-            return sjis_.GetString(bytes, 0, end < 0 ? bytes.Length : end);
+            return GameText.Decode(bytes, 0, bytes.Length);
         }
 
         /// <summary>
