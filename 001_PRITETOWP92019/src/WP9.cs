@@ -224,14 +224,14 @@ namespace PRITETO.WP9_2019
 
         /// <summary>
         /// Follows the 8-byte pointer stored at the configured address. A zero pointer returns 0;
-        /// otherwise the two bytes 228 bytes past the pointer are read as an unsigned 16-bit
+        /// otherwise the two bytes 236 bytes past the pointer are read as an unsigned 16-bit
         /// number.
         /// </summary>
         public uint GetCurrentHorseRaceNumber()
         {
             ulong pch = BitConverter.ToUInt64(pm_.ReadMemory(config_.CurrentCharacterPointerAddress, 8), 0);
             if (pch == 0) return 0;
-            return BitConverter.ToUInt16(pm_.ReadMemory(pch + 228, 2), 0);
+            return BitConverter.ToUInt16(pm_.ReadMemory(pch + 236, 2), 0);
         }
         /// <summary>
         /// Uses the same pointer walk as above, reading two bytes at offset 232.

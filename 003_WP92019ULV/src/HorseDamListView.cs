@@ -41,9 +41,9 @@ namespace WP9_2019ULV
             /// </summary>
             private ListViewItem.ListViewSubItem[] __subitems_stack__;
             /// <summary>
-            /// Incremented by every row build whose keiro equals 11. It is reset to zero only at
-            /// the start of CreateHorseListSub, so it counts across all rows built since the last
-            /// list build.
+            /// Incremented by every row build whose keiro equals 11 and reset to zero at the start
+            /// of CreateHorseListSub. A row rebuilt after an edit or an extension run takes back
+            /// its old row's count first, so it counts the rows of the last list build.
             /// </summary>
             int white_color_horse_ = 0;
             public override int WhiteColorHorseCount { get { return white_color_horse_; } }
@@ -133,6 +133,9 @@ namespace WP9_2019ULV
             {
                 //使いまわしを中止
                 __subitems_stack__ = new ListViewItem.ListViewSubItem[DefaultColumnHeaders.Length];
+                // The row built before counted once already if white.
+                if ((int)ListView1_VirtualItems[item_index].SubItems[ListView1.Columns.IndexOfKey("keiro")].Tag == 11)
+                    white_color_horse_--;
 
                 // Rebuilds the row from the dam record passed in, not from a fresh read of the dam
                 // table, so callers must pass the dam record that is now in the game. The ability,
@@ -181,6 +184,10 @@ namespace WP9_2019ULV
                 var dispname = GetDispName(WP9, out father_dispname, out mother_dispname, ref blood_data, ref abl_data, ref father_blood_data, ref mother_blood_data);
                 var form = new SpoilerLikeEditForm() { Text = $"{dispname} 編集中 - SpoilerALライク編集(β)", Size = new Size(700, 800) };
 
+                // The dam record as the dam editor last wrote it. The other editors rebuild the row
+                // from it, while data stays the snapshot restored on Cancel.
+                var shown_data = data;
+
                 // Each editor gets its record's decoded words together with the field layout from
                 // the matching Properties. Its DataChanged callback receives the full edited word
                 // array after each change.
@@ -213,12 +220,13 @@ namespace WP9_2019ULV
 
                         WP9.HDamTable.SetData(horse_num, ref new_data_);
                         WP9.HDamTable.Commit(horse_num);
+                        shown_data = new_data_;
                         DataUpdateAndRefresh(item_index, horse_num, ref new_data_);
                     },
                 };
 
                 // The ability editor writes at the abl_num of the dam record read when the dialog
-                // opened. It then rebuilds the row from that same dam record, so the builder
+                // opened. It then rebuilds the row from the dam record last written, so the builder
                 // rereads the ability table.
                 var form_abl = new SpoilerLikeControls.BitCheckList(WP9, Datastruct.HAblData.Properties, abl_data.Decode())
                 {
@@ -244,7 +252,7 @@ namespace WP9_2019ULV
                         // from this callback.
                         WP9.HAblTable.SetData(data.abl_num, ref new_data_);
                         WP9.HAblTable.Commit(data.abl_num);
-                        DataUpdateAndRefresh(item_index, horse_num, ref data);
+                        DataUpdateAndRefresh(item_index, horse_num, ref shown_data);
                     },
                 };
 
@@ -271,7 +279,7 @@ namespace WP9_2019ULV
 
                         WP9.HBloodTable.SetData(data.blood_num, ref new_data_);
                         WP9.HBloodTable.Commit(data.blood_num);
-                        DataUpdateAndRefresh(item_index, horse_num, ref data);
+                        DataUpdateAndRefresh(item_index, horse_num, ref shown_data);
                     },
                 };
 
@@ -298,7 +306,7 @@ namespace WP9_2019ULV
 
                         WP9.HFamilyLineTable.SetData(blood_data.family_line_num, ref new_data_);
                         WP9.HFamilyLineTable.Commit(blood_data.family_line_num);
-                        DataUpdateAndRefresh(item_index, horse_num, ref data);
+                        DataUpdateAndRefresh(item_index, horse_num, ref shown_data);
                     },
                 };
 
@@ -334,6 +342,7 @@ namespace WP9_2019ULV
                         DataUpdateAndRefresh(item_index, horse_num, ref data);
                     }
                 }
+                form.Dispose();
             }
 
             /// <summary>
@@ -370,6 +379,8 @@ namespace WP9_2019ULV
                     {
                         WP9.HDamTable.SetData(horse_num, ref data);
                         WP9.HDamTable.Commit(horse_num);
+                        if ((int)ListView1_VirtualItems[item_index].SubItems[ListView1.Columns.IndexOfKey("keiro")].Tag == 11)
+                            white_color_horse_--;
                         ListView1_VirtualItems[item_index] = CreateListViewItemByHorseNum(WP9, horse_num, ref data);
                     }
                 });
@@ -773,8 +784,8 @@ namespace WP9_2019ULV
             }
 
             /// <summary>
-            /// Produces the rows for the current settings. It gives one row for TargetHorseNum or
-            /// CurrentHorse, and otherwise scans the whole dam table through the filters.
+            /// Produces the rows for the current settings. It gives a row for each TargetHorseNum or
+            /// one for CurrentHorse, and otherwise scans the whole dam table through the filters.
             /// </summary>
             protected override ListViewItem[] CreateHorseListSub(WP9 wp, object arg)
             {
@@ -792,18 +803,18 @@ namespace WP9_2019ULV
                 white_color_horse_ = 0;
                 if (ListViewConfig.TargetHorseNum != null)
                 {
-                    // The loop returns on its first pass, so only the first listed number gives a
-                    // row, and no filter is applied. An empty list falls through to the checks
-                    // below.
+                    // Each listed number gives a row, and no filter is applied. An empty list falls
+                    // through to the checks below.
                     foreach (var num in ListViewConfig.TargetHorseNum)
                     {
                         wp.HDamTable.GetData(num, ref dam);
                         var lvi = CreateListViewItemByHorseNum(wp, num, ref dam);
 
-                        return lvi == null
-                        ? new ListViewItem[] { }
-                        : new ListViewItem[] { lvi };
+                        if (lvi != null)
+                            result.Add(lvi);
                     }
+                    if (ListViewConfig.TargetHorseNum.Length != 0)
+                        return result.ToArray();
                 }
                 if (ListViewConfig.CurrentHorse)
                 {

@@ -781,9 +781,8 @@ namespace WP9_2019ULV
                 {
                     wp.PersonJockeyTable.GetData(horse_id, ref data);
                     var item = CreateListViewItemByHorseNum(wp, horse_id, ref data);
-                    if (item == null)
-                        return new ListViewItem[] { };
-                    return new ListViewItem[] { item };
+                    if (item != null)
+                        Result.Add(item);
                 }
             }
             else

@@ -40,8 +40,8 @@ namespace WP9_2019ULV
         ListViewItem.ListViewSubItem[] __subitems_stack__;
         /// <summary>
         /// Counts built rows whose keiro value is 11. CreateHorseListSub resets it when the whole
-        /// list is rebuilt. Every row build raises it, including rows rebuilt after an edit or an
-        /// extension run.
+        /// list is rebuilt. A row rebuilt after an edit or an extension run takes back its old
+        /// row's count first.
         /// </summary>
         int white_color_horse_ = 0;
 
@@ -138,6 +138,9 @@ namespace WP9_2019ULV
         /// </summary>
         void DataUpdateAndRefresh(int item_index, uint horse_num, ref HSireData data)
         {
+            // The row built before counted once already if white.
+            if ((int)ListView1_VirtualItems[item_index].SubItems[ListView1.Columns.IndexOfKey("keiro")].Tag == 11)
+                white_color_horse_--;
             ListView1_VirtualItems[item_index] = CreateListViewItemByHorseNum(WP9, horse_num, ref data);
             ListView1_OddColor();
             ListView1.Refresh();
@@ -178,6 +181,9 @@ namespace WP9_2019ULV
             // Each editor gets a record type's Properties table and the record's Decode output.
             // Its DataChanged hands back a uint array, which Encode turns into a new struct of the
             // same type.
+            // The sire record as the sire editor last wrote it. The other editors rebuild the row
+            // from it, while data stays the original written back on Cancel.
+            HSireData shown_data = data;
             BitCheckList bcl_sire = new BitCheckList(WP9, HSireData.Properties, data.Decode());
             bcl_sire.Dock = DockStyle.Fill;
             bcl_sire.ControlsFont = ListView1.Font;
@@ -203,6 +209,7 @@ namespace WP9_2019ULV
                 // in that order.
                 WP9.HSireTable.SetData(horse_num, ref new_data_struct);
                 WP9.HSireTable.Commit(horse_num);
+                shown_data = new_data_struct;
                 // This row is rebuilt from the newly written sire struct, so changed abl_num or
                 // blood_num values are followed when the linked records are reread.
                 DataUpdateAndRefresh(item_index, horse_num, ref new_data_struct);
@@ -214,8 +221,8 @@ namespace WP9_2019ULV
             bcl_abl.Dock = DockStyle.Fill;
             bcl_abl.ControlsFont = ListView1.Font;
             // Ability edits go to the record named by abl_num in the sire record read before the
-            // dialog. The row is rebuilt from that same sire record, because the builder rereads
-            // the ability table through its abl_num.
+            // dialog. The row is rebuilt from the sire record last written, because the builder
+            // rereads the ability table through its abl_num.
             bcl_abl.DataChanged = delegate(uint[] new_abl_data)
             {
                 if (WP9.TransactionWeekNumber != WP9.GetCurrentWeekNumber())
@@ -229,7 +236,7 @@ namespace WP9_2019ULV
                 new_data_struct.Encode(new_abl_data);
                 WP9.HAblTable.SetData(data.abl_num, ref new_data_struct);
                 WP9.HAblTable.Commit(data.abl_num);
-                DataUpdateAndRefresh(item_index, horse_num, ref data);
+                DataUpdateAndRefresh(item_index, horse_num, ref shown_data);
             };
 
             BitCheckList bcl_blood = new BitCheckList(WP9, HBloodData.Properties, blood_data.Decode());
@@ -251,7 +258,7 @@ namespace WP9_2019ULV
                 new_data_struct.Encode(new_blood_data);
                 WP9.HBloodTable.SetData(data.blood_num, ref new_data_struct);
                 WP9.HBloodTable.Commit(data.blood_num);
-                DataUpdateAndRefresh(item_index, horse_num, ref data);
+                DataUpdateAndRefresh(item_index, horse_num, ref shown_data);
             };
 
             BitCheckList bcl_family_line = new BitCheckList(WP9, HFamilyLineData.Properties, family_line_data.Decode());
@@ -272,7 +279,7 @@ namespace WP9_2019ULV
                 new_data_struct.Encode(new_family_line_data);
                 WP9.HFamilyLineTable.SetData(blood_data.family_line_num, ref new_data_struct);
                 WP9.HFamilyLineTable.Commit(blood_data.family_line_num);
-                DataUpdateAndRefresh(item_index, horse_num, ref data);
+                DataUpdateAndRefresh(item_index, horse_num, ref shown_data);
             };
 
             // Tabs are added in the order ability, sire, blood, family line. The last tab's title
@@ -302,7 +309,7 @@ namespace WP9_2019ULV
                     DataUpdateAndRefresh(item_index, horse_num, ref data);
                 }
             }
-
+            form.Dispose();
         }
         /// <summary>
         /// Runs an extension method once for each selected row with the game, the row's record
@@ -337,6 +344,8 @@ namespace WP9_2019ULV
                     // Otherwise the returned record is dropped and the row stays as built.
                     WP9.HSireTable.SetData(horse_num, ref data);
                     WP9.HSireTable.Commit(horse_num);
+                    if ((int)ListView1_VirtualItems[item_index].SubItems[ListView1.Columns.IndexOfKey("keiro")].Tag == 11)
+                        white_color_horse_--;
                     ListView1_VirtualItems[item_index] = CreateListViewItemByHorseNum(WP9, horse_num, ref data);
                 }
             });
@@ -662,19 +671,20 @@ namespace WP9_2019ULV
             List<ListViewItem> lvl = new List<ListViewItem>();
             // Reset before rows are built so the count matches this build.
             white_color_horse_ = 0;
-            // With TargetHorseNum set, the first number in it yields the only row. An empty
-            // collection falls through to the checks below. This path skips IsViewRecord and the
-            // ability number check.
+            // With TargetHorseNum set, each number in it yields a row. An empty collection falls
+            // through to the checks below. This path skips IsViewRecord and the ability number
+            // check.
             if (ListViewConfig.TargetHorseNum != null)
             {
                 foreach (uint horse_num in ListViewConfig.TargetHorseNum)
                 {
                     wp.HSireTable.GetData(horse_num, ref data);
                     ListViewItem p = CreateListViewItemByHorseNum(wp, horse_num, ref data);
-                    if (p == null)
-                        return new ListViewItem[0];
-                    return new ListViewItem[] { p };
+                    if (p != null)
+                        lvl.Add(p);
                 }
+                if (ListViewConfig.TargetHorseNum.Length != 0)
+                    return lvl.ToArray();
             }
             // Shows only the sire the game reports as current. This path also skips the filters.
             if (ListViewConfig.CurrentHorse)

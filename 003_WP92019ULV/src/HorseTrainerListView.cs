@@ -366,16 +366,19 @@ namespace WP9_2019ULV
             // The counter is reset before any of the three selection paths below runs.
             white_color_horse_ = 0;
 
-            // When a target list is given, only its first number is read and returned as a single
-            // row. An empty list falls through to the checks below.
+            // When a target list is given, each of its numbers is read and returned as a row. An
+            // empty list falls through to the checks below.
             if (ListViewConfig.TargetHorseNum != null)
             {
                 foreach (uint person_num in ListViewConfig.TargetHorseNum)
                 {
                     wp.PersonTrainerTable.GetData(person_num, ref data);
                     ListViewItem one = CreateListViewItemByHorseNum(wp, person_num, ref data);
-                    return (one != null) ? new ListViewItem[] { one } : new ListViewItem[] { };
+                    if (one != null)
+                        lst.Add(one);
                 }
+                if (ListViewConfig.TargetHorseNum.Length != 0)
+                    return lst.ToArray();
             }
             // Current-trainer mode shows one row, for the number the game reports as current, and
             // skips the full scan.

@@ -80,13 +80,18 @@ namespace WP9_2019.Tests
             {
                 MainForm form = ListTests.Acquired(setting => setting.Mode = ReadWriteMode.ReadWrite);
                 Assert.Equal(320u, Dam(game, 0).price);
+                string shown = null;
                 Edit(form, "繁殖牝馬", editor =>
                 {
                     SetField(editor, "繁殖牝馬データ", "評価額", 100);
                     Assert.Equal(100u, Dam(game, 0).price);
                     Assert.Equal("10,000", ListTests.Column(ListTests.List(form, "繁殖牝馬"), "price")[0]);
+                    // An edit on another tab keeps the dam fields as written.
+                    SetField(editor, "能力データ", "スピード", 70);
+                    shown = ListTests.Column(ListTests.List(form, "繁殖牝馬"), "price")[0];
                     editor.DialogResult = close;
                 });
+                Assert.Equal("10,000", shown);
                 Assert.Equal(price, Dam(game, 0).price);
             }
         }
@@ -100,6 +105,7 @@ namespace WP9_2019.Tests
                 Edit(form, "種牡馬", editor =>
                 {
                     SetField(editor, "種牡馬データ", "種付け料", 100);
+                    SetField(editor, "能力データ", "スピード", 70);
                     editor.DialogResult = DialogResult.OK;
                 });
                 HSireData data = new HSireData();

@@ -4,6 +4,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using PRITETO.WP9_2019;
 using PRITETO.WP9_2019.Configuration;
 using PRITETO.WP9_2019.Datastruct;
@@ -25,6 +26,7 @@ namespace WP9_2019.Tests
                 Assert.Equal(2019u, wp.TransactionYearNumber);
                 Assert.Equal(2u, wp.GetCurrentHorseSireNumber());
                 Assert.Equal(1u, wp.GetCurrentHorseDamNumber());
+                Assert.Equal(3u, wp.GetCurrentHorseRaceNumber());
                 Assert.Equal(1u, wp.GetCurrentPersonJockeyNumber());
                 Assert.Equal(1u, wp.GetCurrentPersonTrainerNumber());
             }
@@ -126,6 +128,12 @@ namespace WP9_2019.Tests
         {
             HBloodData data = new HBloodData();
             Assert.Throws<ArgumentException>(() => data.Encode(new uint[5]));
+        }
+
+        [Fact]
+        public void PropertiesNameTheRecordsOwnFields()
+        {
+            Assert.All(HBloodData.Properties.SelectMany(word => word), p => Assert.Equal(typeof(HBloodData), p.Property.DeclaringType));
         }
     }
 }

@@ -94,6 +94,11 @@ namespace WP9_2019.Tests
                 form.Acquire();
                 Assert.Equal(new[] { "田中勝利" }, Column(List(form, "騎手"), "name"));
                 Assert.Equal(new[] { "渡辺健一" }, Column(List(form, "調教師"), "name"));
+
+                // A target list gives a row for each of its numbers.
+                View(form, "騎手").ListViewConfig.TargetHorseNum = new uint[] { 1, 0 };
+                View(form, "騎手").CreateHorseList(form.WP9, null);
+                Assert.Equal(new[] { "田中勝利", "武藤一馬" }, Column(List(form, "騎手"), "name"));
             }
         }
 

@@ -3321,7 +3321,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				},
 				new DataStructPropertyInfo[] {
                     new DataStructPropertyInfo(typeof(PJockeyData).GetProperty("record_lose"), 10, 1023, "", ""				),
-                    new DataStructPropertyInfo(typeof(PJockeyData).GetProperty("padding_3_1"), 22, 262143, "", ""				),
+                    new DataStructPropertyInfo(typeof(PJockeyData).GetProperty("padding_3_1"), 22, 4194303, "", ""				),
 				},
 				new DataStructPropertyInfo[] {
                     new DataStructPropertyInfo(typeof(PJockeyData).GetProperty("record_win_1"), 10, 1023, "", ""				),

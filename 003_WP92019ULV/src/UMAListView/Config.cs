@@ -8,7 +8,7 @@ namespace WP9_2019ULV.UMAListView
 {
     public class Config
     {
-        /// <summary>Set, the first number in it gives the only row.</summary>
+        /// <summary>Set, each number in it gives a row.</summary>
         public uint[] TargetHorseNum;
         public bool CurrentHorse;
         public bool Status_Intai;
