@@ -178,12 +178,12 @@ namespace WP9_2019ULV
             SpoilerLikeEditForm form = new SpoilerLikeEditForm();
             form.Text = string.Format("{0} 編集中 - SpoilerALライク編集(β)", horse_name);
             form.Size = new System.Drawing.Size(700, 800);
-            // Each editor gets a record type's Properties table and the record's Decode output.
-            // Its DataChanged hands back a uint array, which Encode turns into a new struct of the
-            // same type.
             // The sire record as the sire editor last wrote it. The other editors rebuild the row
             // from it, while data stays the original written back on Cancel.
             HSireData shown_data = data;
+            // Each editor gets a record type's Properties table and the record's Decode output.
+            // Its DataChanged hands back a uint array, which Encode turns into a new struct of the
+            // same type.
             BitCheckList bcl_sire = new BitCheckList(WP9, HSireData.Properties, data.Decode());
             bcl_sire.Dock = DockStyle.Fill;
             bcl_sire.ControlsFont = ListView1.Font;
