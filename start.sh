@@ -9,6 +9,6 @@ pkill -x WP9 || true
 stubs/game/WP9 stubs/game/sample.img &
 game=$!
 trap 'kill $game' EXIT
-cd 003_WP92019ULV/bin/Debug/net48
+cd WP9_2019ULV/bin/Debug/net48
 export MONO_IOMAP=all
 if [ -n "${DISPLAY:-}" ]; then mono WP9_2019ULV.exe; else xvfb-run -a -s '-screen 0 1280x1024x24' mono WP9_2019ULV.exe; fi
