@@ -39,7 +39,7 @@ namespace WP9_2019ULV
             /// do this. Each row build puts new subitem objects into every other slot, so rows
             /// built earlier keep their own subitems.
             /// </summary>
-            private ListViewItem.ListViewSubItem[] __subitems_stack__;
+            private ListViewItem.ListViewSubItem[] row_subitems_;
             /// <summary>
             /// Incremented by every row build whose keiro equals 11 and reset to zero at the start
             /// of CreateHorseListSub. A row rebuilt after an edit or an extension run takes back
@@ -125,14 +125,14 @@ namespace WP9_2019ULV
             /// <summary>
             /// Adds no state of its own; every setting is handed to the base view.
             /// </summary>
-            public HorseDamListView( Config config, ReadWriteMode mode, ExtensionSetting.Command[] extensions, string extnensions_dir ): base(config, mode, extensions, extnensions_dir)
+            public HorseDamListView( Config config, ReadWriteMode mode, ExtensionSetting.Command[] extensions, string extensions_dir ): base(config, mode, extensions, extensions_dir)
             {}
 
             //指定番号の馬を更新してListView再描画
             void DataUpdateAndRefresh( int item_index, uint horse_num, ref Datastruct.HDamData data )
             {
                 //使いまわしを中止
-                __subitems_stack__ = new ListViewItem.ListViewSubItem[DefaultColumnHeaders.Length];
+                row_subitems_ = new ListViewItem.ListViewSubItem[DefaultColumnHeaders.Length];
                 // The row built before counted once already if white.
                 if ((int)ListView1_VirtualItems[item_index].SubItems[ListView1.Columns.IndexOfKey("keiro")].Tag == 11)
                     white_color_horse_--;
@@ -191,7 +191,7 @@ namespace WP9_2019ULV
                 // Each editor gets its record's decoded words together with the field layout from
                 // the matching Properties. Its DataChanged callback receives the full edited word
                 // array after each change.
-                var form_des = new SpoilerLikeControls.BitCheckList(WP9, Datastruct.HDamData.Properties, data.Decode())
+                var form_dam = new SpoilerLikeControls.BitCheckList(WP9, Datastruct.HDamData.Properties, data.Decode())
                 {
                     Dock = DockStyle.Fill,
                     ControlsFont = ListView1.Font,
@@ -204,7 +204,7 @@ namespace WP9_2019ULV
                             // current week. On a mismatch the user is told to reload, and nothing
                             // is written.
                             var msg = $"データ取得時から週が変わっています({WP9.TransactionWeekNumber}→{WP9.GetCurrentWeekNumber()})\r\n安全のため書き込みは行いません、再取得してください";
-                            bool ret = MessageBox.Show(msg, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Stop) == DialogResult.OK;
+                            MessageBox.Show(msg, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                             // Setting DialogResult closes the modal dialog with Ignore, which is
                             // not Cancel, so the restore step after ShowDialog is skipped as well.
                             form.DialogResult = DialogResult.Ignore;
@@ -238,7 +238,7 @@ namespace WP9_2019ULV
                             if (WP9.TransactionWeekNumber != WP9.GetCurrentWeekNumber())
                         {
                             var msg = $"データ取得時から週が変わっています({WP9.TransactionWeekNumber}→{WP9.GetCurrentWeekNumber()})\r\n安全のため書き込みは行いません、再取得してください";
-                            bool ret = MessageBox.Show(msg, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Stop) == DialogResult.OK;
+                            MessageBox.Show(msg, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                             // Same week check and early close as the dam editor.
                             form.DialogResult = DialogResult.Ignore;
                             return;
@@ -268,7 +268,7 @@ namespace WP9_2019ULV
                             if (WP9.TransactionWeekNumber != WP9.GetCurrentWeekNumber())
                         {
                             var msg = $"データ取得時から週が変わっています({WP9.TransactionWeekNumber}→{WP9.GetCurrentWeekNumber()})\r\n安全のため書き込みは行いません、再取得してください";
-                            bool ret = MessageBox.Show(msg, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Stop) == DialogResult.OK;
+                            MessageBox.Show(msg, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                             form.DialogResult = DialogResult.Ignore;
 
                             return;
@@ -295,7 +295,7 @@ namespace WP9_2019ULV
                             if (WP9.TransactionWeekNumber != WP9.GetCurrentWeekNumber())
                         {
                             var msg = $"データ取得時から週が変わっています({WP9.TransactionWeekNumber}→{WP9.GetCurrentWeekNumber()})\r\n安全のため書き込みは行いません、再取得してください";
-                            bool ret = MessageBox.Show(msg, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Stop) == DialogResult.OK;
+                            MessageBox.Show(msg, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                             form.DialogResult = DialogResult.Ignore;
 
                             return;
@@ -313,7 +313,7 @@ namespace WP9_2019ULV
                 // The ability data gets the first tab; the fourth tab's title is built from the
                 // family-line record read above.
                 form.TabPageAdd("能力データ", new Control[] { form_abl });
-                form.TabPageAdd("繁殖牝馬データ", new Control[] { form_des });
+                form.TabPageAdd("繁殖牝馬データ", new Control[] { form_dam });
                 form.TabPageAdd("血統データ", new Control[] { form_blood });
                 form.TabPageAdd($"{UMAListView.Helper.系統名(family_line_data)}系データ", new Control[] { form_family_line });
 
@@ -470,15 +470,15 @@ namespace WP9_2019ULV
             //血統名を編集
             private string GetDispName(WP9 wp, out string father_name, out string mother_name, ref Datastruct.HBloodData blood_data, ref Datastruct.HAblData abl_data, ref Datastruct.HBloodData father_blood_data, ref Datastruct.HBloodData mother_blood_data)
             {
-                // English is the default. DispNameType 0 selects kana, while 1 or any other value
-                // keeps English.
+                // English is the default. DispNameType KANA selects kana, while ENGLISH or any other
+                // value keeps English.
                 NameType disp = NameType.ENGLISH;
-                switch ((uint)ListViewConfig.DispNameType)
+                switch (ListViewConfig.DispNameType)
                 {
-                    case 0://カナ
+                    case NameType.KANA://カナ
                         disp = NameType.KANA;
                         break;
-                    case 1://英語
+                    case NameType.ENGLISH://英語
 
                         break;
                 }
@@ -528,7 +528,7 @@ namespace WP9_2019ULV
             {
                 // Builds one row. It joins the dam record with its ability, blood, family-line and
                 // parent blood records, adds the sire and pregnancy names when they are set, and
-                // fills __subitems_stack__ in column order.
+                // fills row_subitems_ in column order.
                 Datastruct.HBloodData blood_data = new Datastruct.HBloodData();
                 Datastruct.HFamilyLineData fam_data = new Datastruct.HFamilyLineData();
                 Datastruct.HAblData abl_data = new Datastruct.HAblData();
@@ -569,7 +569,7 @@ namespace WP9_2019ULV
                     wp.HBloodTable.GetData(sire_data.blood_num, ref tanetsuke_father_blood_data);
                     // Kana when the setting is 0 or the sire's blood display is 0, English
                     // otherwise. For example, setting 1 with display 1 gives English.
-                    if ((uint)ListViewConfig.DispNameType == 0 || tanetsuke_father_blood_data.display == 0)
+                    if (ListViewConfig.DispNameType == NameType.KANA || tanetsuke_father_blood_data.display == 0)
                     {
                         tanetsuke_sire_disp = Helper.馬名(wp, NameType.KANA, tanetsuke_father_blood_data.name_left, tanetsuke_father_blood_data.name_right);
                     }
@@ -587,18 +587,18 @@ namespace WP9_2019ULV
                 {
                     // The first two bytes of that name-table entry are read as a UInt16 and used
                     // as the blood number for the name lookup.
-                    UInt32 sire_num = BitConverter.ToUInt16(wp.HShizitsuNameTable[data.preg_shizitsu_num],0);
-                    Datastruct.HBloodData pregs = new Datastruct.HBloodData();
-                    wp.HBloodTable.GetData(sire_num, ref pregs);
+                    UInt32 preg_sire_blood_num = BitConverter.ToUInt16(wp.HShizitsuNameTable[data.preg_shizitsu_num],0);
+                    Datastruct.HBloodData preg_sire_blood_data = new Datastruct.HBloodData();
+                    wp.HBloodTable.GetData(preg_sire_blood_num, ref preg_sire_blood_data);
 
                     // Same kana or English rule as the sire column.
-                    if ((uint)ListViewConfig.DispNameType == 0 || pregs.display == 0)
+                    if (ListViewConfig.DispNameType == NameType.KANA || preg_sire_blood_data.display == 0)
                     {
-                        pregnant_combo_disp = Helper.馬名(wp, NameType.KANA, pregs.name_left, pregs.name_right);
+                        pregnant_combo_disp = Helper.馬名(wp, NameType.KANA, preg_sire_blood_data.name_left, preg_sire_blood_data.name_right);
                     }
                     else
                     {
-                        pregnant_combo_disp = Helper.馬名(wp, NameType.ENGLISH, pregs.name_left, pregs.name_right);
+                        pregnant_combo_disp = Helper.馬名(wp, NameType.ENGLISH, preg_sire_blood_data.name_left, preg_sire_blood_data.name_right);
                     }
                 }
 
@@ -608,13 +608,13 @@ namespace WP9_2019ULV
                     white_color_horse_++;
                 }
 
-                // stack_head starts at 1 and advances once per subitem, so the n-th assignment
+                // subitem_index starts at 1 and advances once per subitem, so the n-th assignment
                 // below lands in the column with index n. Adding, removing or reordering a column
                 // needs the same change here and in DefaultColumnHeaders. One assignment too many
                 // overruns the array.
-                int stack_head = 1;
+                int subitem_index = 1;
                 // Running total of the seven raw sub-parameters, built in the loop below.
-                uint sp = 0;
+                uint subpara_sum = 0;
 
                 lvi.Text = dispname;
                 // Column 0 sorts on the display name itself, which matches its string comparer.
@@ -622,14 +622,14 @@ namespace WP9_2019ULV
 
                 // The text is the first character of the country name, while the Tag keeps the
                 // numeric country value for sorting.
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem
                 {
                     Text = UMAListView.Helper.国(UMAListView.Helper.GetCountryByBokuzyouNum(wp, abl_data.bokuzyou)).Substring(0, 1),
                     Tag = (int)UMAListView.Helper.GetCountryByBokuzyouNum(wp, abl_data.bokuzyou)
                 };
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = age.ToString(), Tag = (int)age };
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = string.Format("{0}", abl_data.speed).ToString(), Tag = (int)abl_data.speed };
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = abl_data.stamina.ToString(), Tag = (int)abl_data.stamina };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = age.ToString(), Tag = (int)age };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = string.Format("{0}", abl_data.speed), Tag = (int)abl_data.speed };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = abl_data.stamina.ToString(), Tag = (int)abl_data.stamina };
 
                 uint raw_param;
 
@@ -649,66 +649,66 @@ namespace WP9_2019ULV
                     // The text shows Helper.サブパラ of the raw value, while the Tag and the running
                     // total keep the raw value, so sorting and the sum use raw numbers. For
                     // example, raw values 1 through 7 give a total of 28 in column 12.
-                    __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = string.Format("{0}", Helper.サブパラ(raw_param)), Tag = (int)raw_param };
-                    sp += raw_param;
+                    row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = string.Format("{0}", Helper.サブパラ(raw_param)), Tag = (int)raw_param };
+                    subpara_sum += raw_param;
                 }
 
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = string.Format("{0}", sp), Tag = (int)sp };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = string.Format("{0}", subpara_sum), Tag = (int)subpara_sum };
 
                 // The factor text comes from Helper.因子, and the Tag keeps the raw factor number.
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = Helper.因子(blood_data.factor_left), Tag = (int)blood_data.factor_left };
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = Helper.因子(blood_data.factor_right), Tag = (int)blood_data.factor_right };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = Helper.因子(blood_data.factor_left), Tag = (int)blood_data.factor_left };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = Helper.因子(blood_data.factor_right), Tag = (int)blood_data.factor_right };
 
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = abl_data.kodashi.ToString(), Tag = (int)abl_data.kodashi };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = abl_data.kodashi.ToString(), Tag = (int)abl_data.kodashi };
 
                 // Only the first character of the helper's text is shown; the Tag keeps the raw
                 // kisyou value.
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.気性(abl_data.kisyou).Substring(0, 1), Tag = (int)abl_data.kisyou };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.気性(abl_data.kisyou).Substring(0, 1), Tag = (int)abl_data.kisyou };
 
                 // Both Text and Tag are the helper's string, which matches the string comparers of
                 // columns 17 and 18.
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = Helper.馬場適正芝(abl_data.babatekisei), Tag = Helper.馬場適正芝(abl_data.babatekisei) };
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = Helper.馬場適正ダ(abl_data.babatekisei), Tag = Helper.馬場適正ダ(abl_data.babatekisei) };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = Helper.馬場適正芝(abl_data.babatekisei), Tag = Helper.馬場適正芝(abl_data.babatekisei) };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = Helper.馬場適正ダ(abl_data.babatekisei), Tag = Helper.馬場適正ダ(abl_data.babatekisei) };
 
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.戦法(abl_data.senpou), Tag = (int)abl_data.senpou };
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.成長型(abl_data.seichougata), Tag = (int)abl_data.seichougata };
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.成長力(abl_data.seichouryoku), Tag = (int)abl_data.seichouryoku };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.戦法(abl_data.senpou), Tag = (int)abl_data.senpou };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.成長型(abl_data.seichougata), Tag = (int)abl_data.seichougata };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.成長力(abl_data.seichouryoku), Tag = (int)abl_data.seichouryoku };
 
                 // Derived from stamina and zyuunan together, and the text doubles as its string
                 // sort key.
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.距離適性(abl_data.stamina, abl_data.zyuunan), Tag = UMAListView.Helper.距離適性(abl_data.stamina, abl_data.zyuunan) };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.距離適性(abl_data.stamina, abl_data.zyuunan), Tag = UMAListView.Helper.距離適性(abl_data.stamina, abl_data.zyuunan) };
 
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.毛色(abl_data.keiro), Tag = (int)abl_data.keiro };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.毛色(abl_data.keiro), Tag = (int)abl_data.keiro };
                 // Only the seikaku, mare_line, is_shizitsu and horse_num subitems carry a Name,
                 // which lets them be looked up by key. SpoilerLikeItemEdit relies on horse_num.
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.性格(abl_data.seikaku), Tag = (int)abl_data.seikaku, Name = "seikaku" };
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.体高(abl_data.taikou), Tag = (int)abl_data.taikou };
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.全長(abl_data.zenchou), Tag = (int)abl_data.zenchou };
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.苦手(abl_data.komawari_X), Tag = (int)abl_data.komawari_X };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.性格(abl_data.seikaku), Tag = (int)abl_data.seikaku, Name = "seikaku" };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.体高(abl_data.taikou), Tag = (int)abl_data.taikou };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.全長(abl_data.zenchou), Tag = (int)abl_data.zenchou };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.苦手(abl_data.komawari_X), Tag = (int)abl_data.komawari_X };
                 // The 特性 text is joined with single spaces, while the Tag comes from a separate
                 // helper, 特性二進数.
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.特性(abl_data, " "), Tag = Helper.特性二進数(abl_data) };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.特性(abl_data, " "), Tag = Helper.特性二進数(abl_data) };
 
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.お札(data.fuda_color), Tag = (int)data.fuda_color };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.お札(data.fuda_color), Tag = (int)data.fuda_color };
                 // The text shows price times 100 with group separators, while the Tag keeps the
                 // stored value. For example, a stored 1234 shows as 123,400 and sorts as 1234,
                 // which gives the same order.
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = string.Format("{0:N0}", data.price * 100), Tag = (int)data.price };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = string.Format("{0:N0}", data.price * 100), Tag = (int)data.price };
 
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = data.career_years.ToString(), Tag = (int)data.career_years };
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = data.career_count.ToString(), Tag = (int)data.career_count };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = data.career_years.ToString(), Tag = (int)data.career_years };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = data.career_count.ToString(), Tag = (int)data.career_count };
 
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = data.record_len.ToString(), Tag = (int)data.record_len };
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = data.record_win.ToString(), Tag = (int)data.record_win };
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = data.g1_win_count.ToString(), Tag = (int)data.g1_win_count };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = data.record_len.ToString(), Tag = (int)data.record_len };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = data.record_win.ToString(), Tag = (int)data.record_win };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = data.g1_win_count.ToString(), Tag = (int)data.g1_win_count };
 
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = data.kachikura.ToString(), Tag = (int)data.kachikura };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = data.kachikura.ToString(), Tag = (int)data.kachikura };
 
                 // The parent names follow the kana or English choice made in GetDispName.
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = father_dispname, Tag = father_dispname };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = father_dispname, Tag = father_dispname };
                 // The family-line name gets the 系 suffix in both Text and Tag.
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.系統名(fam_data) + "系", Tag = UMAListView.Helper.系統名(fam_data) + "系" };
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = mother_dispname, Tag = mother_dispname };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.系統名(fam_data) + "系", Tag = UMAListView.Helper.系統名(fam_data) + "系" };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = mother_dispname, Tag = mother_dispname };
 
                 // Stays empty when neither the horse nor its mother has a mare line.
                 string smare_line = "";
@@ -743,42 +743,42 @@ namespace WP9_2019ULV
                         smare_line = UMAListView.Helper.牝系名(mare_data) + "系";
                     }
                     // Added even when empty, so the column count stays fixed.
-                    __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = smare_line, Tag = smare_line, Name = "mare_line" };
+                    row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = smare_line, Tag = smare_line, Name = "mare_line" };
                 }
 
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.生産国(abl_data.seisankoku), Tag = (int)abl_data.seisankoku };
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = abl_data.bokuzyou.ToString(), Tag = (int)abl_data.bokuzyou };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.生産国(abl_data.seisankoku), Tag = (int)abl_data.seisankoku };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = abl_data.bokuzyou.ToString(), Tag = (int)abl_data.bokuzyou };
 
                 // Status text comes from the helper, while the Tag keeps the raw status code.
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.繁殖牝馬状態(data.status), Tag = (int)data.status };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = UMAListView.Helper.繁殖牝馬状態(data.status), Tag = (int)data.status };
                 // Empty strings here mean no sire or no pregnancy record was found above.
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = tanetsuke_sire_disp, Tag = tanetsuke_sire_disp };
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = pregnant_combo_disp, Tag = pregnant_combo_disp };
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = Helper.特殊配合(abl_data), Tag = Helper.特殊配合(abl_data) };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = tanetsuke_sire_disp, Tag = tanetsuke_sire_disp };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = pregnant_combo_disp, Tag = pregnant_combo_disp };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = Helper.特殊配合(abl_data), Tag = Helper.特殊配合(abl_data) };
                 // Shows ○ for intai 0 with Tag 0, and × otherwise with Tag 1, so ○ rows have the
                 // lower sort key.
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = data.intai == 0 ? "○" : "×", Tag = data.intai == 0 ? 0 : 1 };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = data.intai == 0 ? "○" : "×", Tag = data.intai == 0 ? 0 : 1 };
                 {
                     uint is_shizitsu_code = data.padding_5;//1==SSH,0==その他
 
                     // A non-null shizitsu_num with padding_5 equal to 0 shows ○ with Tag 2. With
                     // padding_5 equal to 1 it shows SSH with Tag 1. Every other case, including a
                     // non-null number with any other padding_5 value, shows blank with Tag 0.
-                    __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = is_shizitsu && is_shizitsu_code == 0 ? "○" : is_shizitsu && is_shizitsu_code == 1 ? "SSH" : "", Tag = is_shizitsu && is_shizitsu_code == 0 ? 2 : is_shizitsu && is_shizitsu_code == 1 ? 1 : 0, Name = "is_shizitsu" };
+                    row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = is_shizitsu && is_shizitsu_code == 0 ? "○" : is_shizitsu && is_shizitsu_code == 1 ? "SSH" : "", Tag = is_shizitsu && is_shizitsu_code == 0 ? 2 : is_shizitsu && is_shizitsu_code == 1 ? 1 : 0, Name = "is_shizitsu" };
                 }
                 // Four-digit hex text, so 300 shows as 0x012C. The plain number is the Tag, so
                 // these columns sort numerically.
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = string.Format("0x{0:X4}", data.shizitsu_num), Tag = (int)data.shizitsu_num };
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = string.Format("0x{0:X4}", data.abl_num), Tag = (int)data.abl_num };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = string.Format("0x{0:X4}", data.shizitsu_num), Tag = (int)data.shizitsu_num };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = string.Format("0x{0:X4}", data.abl_num), Tag = (int)data.abl_num };
                 // SpoilerLikeItemEdit finds this subitem by the name horse_num and reads its Tag
                 // back as an int.
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = string.Format("0x{0:X4}", horse_num), Tag = (int)horse_num, Name = "horse_num" };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = string.Format("0x{0:X4}", horse_num), Tag = (int)horse_num, Name = "horse_num" };
                 // Column 52 repeats the display name.
-                __subitems_stack__[stack_head++] = new ListViewItem.ListViewSubItem { Text = dispname, Tag = dispname };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem { Text = dispname, Tag = dispname };
 
                 // The subitems are appended after the item's first subitem, which holds lvi.Text,
                 // giving one subitem per column.
-                lvi.SubItems.AddRange(__subitems_stack__);
+                lvi.SubItems.AddRange(row_subitems_);
 
                 return lvi;
             }
@@ -790,7 +790,7 @@ namespace WP9_2019ULV
             protected override ListViewItem[] CreateHorseListSub(WP9 wp, object arg)
             {
                 //使いまわしを中止
-                __subitems_stack__ = new ListViewItem.ListViewSubItem[DefaultColumnHeaders.Length];
+                row_subitems_ = new ListViewItem.ListViewSubItem[DefaultColumnHeaders.Length];
                 // Record buffers reused on every pass of the scan below.
                 var hdam = new Datastruct.HDamData();
                 var hblood = new Datastruct.HBloodData();
@@ -819,21 +819,20 @@ namespace WP9_2019ULV
                 if (ListViewConfig.CurrentHorse)
                 {
                     // The dam the game currently points at is shown alone, also without filtering.
-                    uint h = wp.GetCurrentHorseDamNumber();
-                    wp.HDamTable.GetData(h, ref dam);
-                    var lvi = CreateListViewItemByHorseNum(wp, h, ref dam);
+                    uint horse_num = wp.GetCurrentHorseDamNumber();
+                    wp.HDamTable.GetData(horse_num, ref dam);
+                    var lvi = CreateListViewItemByHorseNum(wp, horse_num, ref dam);
                     return lvi == null ? new ListViewItem[] { } : new ListViewItem[] { lvi };
                 }
 
                 // Every slot index from 0 to RecordMaxLength minus 1 is treated as a horse number.
                 for (int i = 0; i < wp.Config.HorseDamTable.RecordMaxLength; i++)
                 {
-                    int current_element = i;
-                    wp.HDamTable.GetData((uint)current_element, ref hdam);
+                    wp.HDamTable.GetData((uint)i, ref hdam);
                     // The ability record is read before filtering because IsViewRecord needs its
                     // farm number.
                     wp.HAblTable.GetData(hdam.abl_num, ref hablData);
-                    if (IsViewRecord(wp, (uint)current_element, ref hdam, ref hablData))
+                    if (IsViewRecord(wp, (uint)i, ref hdam, ref hablData))
                     {
                         wp.HBloodTable.GetData(hdam.blood_num, ref hblood);
 
@@ -841,7 +840,7 @@ namespace WP9_2019ULV
                         // pass the filters.
                         if (hdam.abl_num != wp.Config.NullAbilityNumber)
                         {
-                            result.Add(CreateListViewItemByHorseNum(wp, (uint)current_element, ref hdam));
+                            result.Add(CreateListViewItemByHorseNum(wp, (uint)i, ref hdam));
                         }
                     }
                 }

@@ -35,7 +35,7 @@ namespace WP9_2019ULV
         /// list has been built. Each row build writes fresh sub-item objects into slots 1 onward
         /// before handing them to the new item, so no two rows share a sub-item.
         /// </summary>
-        ListViewItem.ListViewSubItem[] __subitems_stack__;
+        ListViewItem.ListViewSubItem[] row_subitems_;
         /// <summary>
         /// Backing value for WhiteColorHorseCount; CreateHorseListSub sets it to 0 at the start of
         /// every build.
@@ -421,8 +421,8 @@ namespace WP9_2019ULV
         /// <summary>
         /// All setup here is left to the base constructor.
         /// </summary>
-        public HorseJockeyListView(Config config, ReadWriteMode mode, Setting.ExtensionSetting.Command[] extensions, string extnensions_dir)
-            : base(config, mode, extensions, extnensions_dir)
+        public HorseJockeyListView(Config config, ReadWriteMode mode, Setting.ExtensionSetting.Command[] extensions, string extensions_dir)
+            : base(config, mode, extensions, extensions_dir)
         {
         }
 
@@ -482,29 +482,29 @@ namespace WP9_2019ULV
             string display_name = (name == null) ? "" : name.FamilyName + name.GivenName;
             // The kana is used twice: as the Tag of the name cell and as both the text and the Tag
             // of the last column.
-            string duplicate_removal_sort_key = (name == null) ? "" : name.Kana;
+            string fullname_kana = (name == null) ? "" : name.Kana;
 
             new_item.Text = display_name;
-            new_item.SubItems[0].Tag = duplicate_removal_sort_key;
+            new_item.SubItems[0].Tag = fullname_kana;
             // The shown age is the stored age plus 18, in both the text and the numeric Tag; for
             // example, a stored age of 5 shows 23.
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = string.Format("{0}", (name == null) ? 18 : name.Age + 18),
                 Tag = (name == null) ? 18 : (int)name.Age + 18,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = data.friendship.ToString(),
                 Tag = (int)data.friendship,
             };
             // The text comes from Helper.拠点, while the Tag keeps the raw kyoten value as an int.
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = Helper.拠点(data.kyoten),
                 Tag = (int)data.kyoten,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = "",
                 Tag = 0,
@@ -541,208 +541,208 @@ namespace WP9_2019ULV
             uint p_tokusei_20 = ((isIntai(data.intai)) ? data.init_tokusei_20 : data.tokusei_20);
             // From here the sub-items follow the header order exactly: three running styles, four
             // distances, then tokusei_01 to tokusei_20.
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_nigesaki.ToString(),
                 Tag = (int)p_nigesaki,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_sakisashi.ToString(),
                 Tag = (int)p_sakisashi,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_sashioi.ToString(),
                 Tag = (int)p_sashioi,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tankyori.ToString(),
                 Tag = (int)p_tankyori,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_mile.ToString(),
                 Tag = (int)p_mile,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tyukyori.ToString(),
                 Tag = (int)p_tyukyori,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tyoukyori.ToString(),
                 Tag = (int)p_tyoukyori,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_01.ToString(),
                 Tag = (int)p_tokusei_01,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_02.ToString(),
                 Tag = (int)p_tokusei_02,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_03.ToString(),
                 Tag = (int)p_tokusei_03,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_04.ToString(),
                 Tag = (int)p_tokusei_04,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_05.ToString(),
                 Tag = (int)p_tokusei_05,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_06.ToString(),
                 Tag = (int)p_tokusei_06,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_07.ToString(),
                 Tag = (int)p_tokusei_07,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_08.ToString(),
                 Tag = (int)p_tokusei_08,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_09.ToString(),
                 Tag = (int)p_tokusei_09,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_10.ToString(),
                 Tag = (int)p_tokusei_10,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_11.ToString(),
                 Tag = (int)p_tokusei_11,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_12.ToString(),
                 Tag = (int)p_tokusei_12,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_13.ToString(),
                 Tag = (int)p_tokusei_13,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_14.ToString(),
                 Tag = (int)p_tokusei_14,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_15.ToString(),
                 Tag = (int)p_tokusei_15,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_16.ToString(),
                 Tag = (int)p_tokusei_16,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_17.ToString(),
                 Tag = (int)p_tokusei_17,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_18.ToString(),
                 Tag = (int)p_tokusei_18,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_19.ToString(),
                 Tag = (int)p_tokusei_19,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = p_tokusei_20.ToString(),
                 Tag = (int)p_tokusei_20,
             };
             // The race record follows: record_win, then record_win_1 to record_win_3 and
             // record_lose, each shown as text with the same value as an int Tag.
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = data.record_win.ToString(),
                 Tag = (int)data.record_win,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = data.record_win_1.ToString(),
                 Tag = (int)data.record_win_1,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = data.record_win_2.ToString(),
                 Tag = (int)data.record_win_2,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = data.record_win_3.ToString(),
                 Tag = (int)data.record_win_3,
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = data.record_lose.ToString(),
                 Tag = (int)data.record_lose,
             };
             // The win rate goes into a string Tag to match its TAG_STRING column. winRate is
             // called twice with the same data, so the text and the Tag are always equal.
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = winRate(data),
                 Tag = winRate(data),
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = data.syoukin.ToString(),
                 Tag = (int)data.syoukin,
             };
             // The expedition text from tyoukienseiNs also serves as the string Tag; it is empty
             // when neither expedition check matches.
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = tyoukienseiNs(data),
                 Tag = tyoukienseiNs(data),
             };
             // This column shows Helper.現役 text but keeps the raw intai value as the int Tag.
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = Helper.現役(data.intai),
                 Tag = (int)data.intai,
             };
             // The record number within the jockey table is the only sub-item given its own Name,
             // horse_num.
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
                 Text = person_num.ToString(),
                 Tag = (int)person_num,
                 Name = "horse_num",
             };
-            __subitems_stack__[index++] = new ListViewItem.ListViewSubItem()
+            row_subitems_[index++] = new ListViewItem.ListViewSubItem()
             {
-                Text = duplicate_removal_sort_key,
-                Tag = duplicate_removal_sort_key,
+                Text = fullname_kana,
+                Tag = fullname_kana,
             };
             // Adds the filled buffer to the item's sub-items after the name cell.
-            new_item.SubItems.AddRange(__subitems_stack__);
+            new_item.SubItems.AddRange(row_subitems_);
 
             return new_item;
         }
@@ -764,7 +764,7 @@ namespace WP9_2019ULV
         {
             // The buffer is allocated here, one slot per column, before any row is built;
             // CreateListViewItemByHorseNum and later row rebuilds depend on it.
-            __subitems_stack__ = new ListViewItem.ListViewSubItem[DefaultColumnHeaders.Length];
+            row_subitems_ = new ListViewItem.ListViewSubItem[DefaultColumnHeaders.Length];
 
             // One record variable is reused for every read, and each GetData call receives it by
             // reference.
@@ -777,10 +777,10 @@ namespace WP9_2019ULV
 
             if (ListViewConfig.TargetHorseNum != null)
             {
-                foreach (uint horse_id in ListViewConfig.TargetHorseNum)
+                foreach (uint person_num in ListViewConfig.TargetHorseNum)
                 {
-                    wp.PersonJockeyTable.GetData(horse_id, ref data);
-                    var item = CreateListViewItemByHorseNum(wp, horse_id, ref data);
+                    wp.PersonJockeyTable.GetData(person_num, ref data);
+                    var item = CreateListViewItemByHorseNum(wp, person_num, ref data);
                     if (item != null)
                         Result.Add(item);
                 }
@@ -790,9 +790,9 @@ namespace WP9_2019ULV
             {
                 // Shows a single row for the number returned by GetCurrentPersonJockeyNumber,
                 // without the status or name filters of the full scan.
-                uint horse_id = wp.GetCurrentPersonJockeyNumber();
-                wp.PersonJockeyTable.GetData(horse_id, ref data);
-                var item = CreateListViewItemByHorseNum(wp, horse_id, ref data);
+                uint person_num = wp.GetCurrentPersonJockeyNumber();
+                wp.PersonJockeyTable.GetData(person_num, ref data);
+                var item = CreateListViewItemByHorseNum(wp, person_num, ref data);
                 if (item == null)
                     return new ListViewItem[] { };
                 return new ListViewItem[] { item };
@@ -801,11 +801,11 @@ namespace WP9_2019ULV
             {
                 // Scans every record number from 0 up to one less than the table's configured
                 // maximum.
-                for (int horse_id = 0;
-                    horse_id < wp.Config.PersonJockeyTable.RecordMaxLength;
-                    ++horse_id)
+                for (int person_num = 0;
+                    person_num < wp.Config.PersonJockeyTable.RecordMaxLength;
+                    ++person_num)
                 {
-                    wp.PersonJockeyTable.GetData((uint)horse_id, ref data);
+                    wp.PersonJockeyTable.GetData((uint)person_num, ref data);
                     // Retired records (intai 1) are kept only when Status_Intai is set; any other
                     // intai value passes this test.
                     if ((ListViewConfig.Status_Intai) || (data.intai != 1))
@@ -821,7 +821,7 @@ namespace WP9_2019ULV
                             {
                                 Result.Add(CreateListViewItemByHorseNum(
                                             wp,
-                                            (uint)horse_id,
+                                            (uint)person_num,
                                             ref data));
                             }
                         }

@@ -37,7 +37,7 @@ namespace WP9_2019ULV
         /// written because column 0 comes from the item's own Text. Rows share the array but never
         /// its sub-item objects.
         /// </summary>
-        ListViewItem.ListViewSubItem[] __subitems_stack__;
+        ListViewItem.ListViewSubItem[] row_subitems_;
         /// <summary>
         /// Counts built rows whose keiro value is 11. CreateHorseListSub resets it when the whole
         /// list is rebuilt. A row rebuilt after an edit or an extension run takes back its old
@@ -127,7 +127,7 @@ namespace WP9_2019ULV
         /// Passes everything to the base view. Columns and rows are set up later through the
         /// overrides below.
         /// </summary>
-        public HorseSireListView(Config config, ReadWriteMode mode, Command[] extensions, string extnensions_dir) : base(config, mode, extensions, extnensions_dir)
+        public HorseSireListView(Config config, ReadWriteMode mode, Command[] extensions, string extensions_dir) : base(config, mode, extensions, extensions_dir)
         {
         }
         /// <summary>
@@ -421,13 +421,13 @@ namespace WP9_2019ULV
         /// </summary>
         string GetDispName(WP9 wp, out string father_name, out string mother_name, ref HBloodData blood_data, ref HAblData abl_data, ref HBloodData father_blood_data, ref HBloodData mother_blood_data)
         {
-            // English is the default mode. A DispNameType of 0 switches to kana, and every other
+            // English is the default mode. A DispNameType of KANA switches to kana, and every other
             // value keeps English.
             NameType NameTypeRead = NameType.ENGLISH;
 
             /// 一覧表の検索結果表示では半角英字優先で処理したいのでInternal無視する
             /// 馬名読み仮名は処理しない
-            if (ListViewConfig.DispNameType == 0)
+            if (ListViewConfig.DispNameType == NameType.KANA)
                 NameTypeRead = NameType.KANA;
             // A parent gets the English name only when its display flag is 1 and the mode is
             // English. Every other case gives kana. Example: a father with display 0 in English
@@ -451,7 +451,7 @@ namespace WP9_2019ULV
             return name;
         }
         /// <summary>
-        /// Builds one row for a sire record. It reads the linked records, fills __subitems_stack__
+        /// Builds one row for a sire record. It reads the linked records, fills row_subitems_
         /// from slot 1 in header order, and adds those sub-items to a new item. It needs the buffer
         /// allocated by CreateHorseListSub, and it raises white_color_horse_ as a side effect.
         /// </summary>
@@ -472,7 +472,7 @@ namespace WP9_2019ULV
             uint age = data.age + 2;
             // Holds true when the raw intai flag is 0. It drives the 現役 column below: true shows ○
             // with Tag 0, false shows × with Tag 1.
-            bool intai = data.intai == 0 ? true : false;
+            bool is_geneki = data.intai == 0;
             ListViewItem lvi = new ListViewItem();
             uint shizitsu_num = data.shizitsu_num;
             // A historical number counts as set only when it is below NullShizitsuNumber. It also
@@ -501,58 +501,58 @@ namespace WP9_2019ULV
             int subitem_index = 1;
             // Running total of the seven raw sub-parameters. It is uint, so it starts from 0 for
             // every row.
-            uint subpara_tsum = 0;
+            uint subpara_sum = 0;
     	    // Column 0 is the item's own text. Its Tag on SubItems[0] holds the name as the sort
     	    // key, which is why the buffer starts at slot 1.
     	    lvi.Text = name; lvi.SubItems[0].Tag = name;
             // The country column shows only the first character of the country text. Its Tag is
             // the country enum value as an int, so the column sorts by that value rather than by
             // the text.
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.国(Helper.GetCountryByBokuzyouNum(wp, abl_data.bokuzyou)).Substring(0, 1), Tag = (int)Helper.GetCountryByBokuzyouNum(wp, abl_data.bokuzyou) };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = age.ToString(), Tag = (int)age };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = string.Format("{0}", abl_data.speed).ToString(), Tag = (int)abl_data.speed, };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = abl_data.stamina.ToString(), Tag = (int)abl_data.stamina };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.国(Helper.GetCountryByBokuzyouNum(wp, abl_data.bokuzyou)).Substring(0, 1), Tag = (int)Helper.GetCountryByBokuzyouNum(wp, abl_data.bokuzyou) };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = age.ToString(), Tag = (int)age };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = string.Format("{0}", abl_data.speed), Tag = (int)abl_data.speed, };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = abl_data.stamina.ToString(), Tag = (int)abl_data.stamina };
 
     	    // Each raw value is shown through Helper.サブパラ but sorted and summed by its raw value.
     	    // Example: raw values 3, 2, 1, 4, 2, 2, 3 give a total column of 17.
     	    foreach (Params<uint> p in param_seq){
                 uint rp = p.raw_param;
-        	    __subitems_stack__[subitem_index++]=new ListViewItem.ListViewSubItem(){Text=string.Format("{0}", Helper.サブパラ(rp)), Tag=(int)rp };
-        	    subpara_tsum+=p.raw_param;
+        	    row_subitems_[subitem_index++]=new ListViewItem.ListViewSubItem(){Text=string.Format("{0}", Helper.サブパラ(rp)), Tag=(int)rp };
+        	    subpara_sum+=p.raw_param;
             }
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = string.Format("{0}", subpara_tsum), Tag = (int)subpara_tsum};
-    	    __subitems_stack__[subitem_index++]=new ListViewItem.ListViewSubItem() { Text = Helper.因子(blood_data.factor_left), Tag = (int)blood_data.factor_left};
-    	    __subitems_stack__[subitem_index++]=new ListViewItem.ListViewSubItem() { Text = Helper.因子(blood_data.factor_right), Tag = (int)blood_data.factor_right};
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = abl_data.kodashi.ToString(), Tag = (int)abl_data.kodashi };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = string.Format("{0}", subpara_sum), Tag = (int)subpara_sum};
+    	    row_subitems_[subitem_index++]=new ListViewItem.ListViewSubItem() { Text = Helper.因子(blood_data.factor_left), Tag = (int)blood_data.factor_left};
+    	    row_subitems_[subitem_index++]=new ListViewItem.ListViewSubItem() { Text = Helper.因子(blood_data.factor_right), Tag = (int)blood_data.factor_right};
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = abl_data.kodashi.ToString(), Tag = (int)abl_data.kodashi };
     	    // Only the first character of the kisyou text is shown. The Tag keeps the raw value
     	    // for numeric sorting.
-    	    __subitems_stack__[subitem_index++]=new ListViewItem.ListViewSubItem() { Text = Helper.気性(abl_data.kisyou).Substring(0, 1), Tag = (int)abl_data.kisyou};
+    	    row_subitems_[subitem_index++]=new ListViewItem.ListViewSubItem() { Text = Helper.気性(abl_data.kisyou).Substring(0, 1), Tag = (int)abl_data.kisyou};
             // The turf and dirt columns both come from the single babatekisei value. Their Tag is
             // the shown string, matching the TAG_STRING headers.
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.馬場適正芝(abl_data.babatekisei), Tag = Helper.馬場適正芝(abl_data.babatekisei) };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.馬場適正ダ(abl_data.babatekisei), Tag = Helper.馬場適正ダ(abl_data.babatekisei) };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.戦法(abl_data.senpou), Tag = (int)abl_data.senpou };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.成長型(abl_data.seichougata), Tag = (int)abl_data.seichougata };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.成長力(abl_data.seichouryoku), Tag = (int)abl_data.seichouryoku };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.馬場適正芝(abl_data.babatekisei), Tag = Helper.馬場適正芝(abl_data.babatekisei) };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.馬場適正ダ(abl_data.babatekisei), Tag = Helper.馬場適正ダ(abl_data.babatekisei) };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.戦法(abl_data.senpou), Tag = (int)abl_data.senpou };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.成長型(abl_data.seichougata), Tag = (int)abl_data.seichougata };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.成長力(abl_data.seichouryoku), Tag = (int)abl_data.seichouryoku };
             // The distance column is derived from stamina and zyuunan together and sorted as text.
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.距離適性(abl_data.stamina, abl_data.zyuunan), Tag = Helper.距離適性(abl_data.stamina, abl_data.zyuunan) };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.毛色(abl_data.keiro), Tag = (int)abl_data.keiro };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.性格(abl_data.seikaku), Tag = (int)abl_data.seikaku, Name = "seikaku" };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.体高(abl_data.taikou), Tag = (int)abl_data.taikou };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.全長(abl_data.zenchou), Tag = (int)abl_data.zenchou };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.苦手(abl_data.komawari_X), Tag = (int)abl_data.komawari_X };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.距離適性(abl_data.stamina, abl_data.zyuunan), Tag = Helper.距離適性(abl_data.stamina, abl_data.zyuunan) };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.毛色(abl_data.keiro), Tag = (int)abl_data.keiro };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.性格(abl_data.seikaku), Tag = (int)abl_data.seikaku, Name = "seikaku" };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.体高(abl_data.taikou), Tag = (int)abl_data.taikou };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.全長(abl_data.zenchou), Tag = (int)abl_data.zenchou };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.苦手(abl_data.komawari_X), Tag = (int)abl_data.komawari_X };
             // The text joins the Helper.特性 output with spaces. The sort key comes from
             // Helper.特性二進数 instead of the text.
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.特性(abl_data, " "), Tag = Helper.特性二進数(abl_data) };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = data.record_len.ToString(), Tag = (int)data.record_len };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = data.record_win.ToString(), Tag = (int)data.record_win };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.特性(abl_data, " "), Tag = Helper.特性二進数(abl_data) };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = data.record_len.ToString(), Tag = (int)data.record_len };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = data.record_win.ToString(), Tag = (int)data.record_win };
             // Shown as the raw value times 50 with thousands separators, while the Tag keeps the
             // raw number. Example: raw 3000 shows "150,000" and sorts as 3000.
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = string.Format("{0:N0}", data.tanetsuke * 50), Tag = (int)data.tanetsuke }; // 50円sCoin単位
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = string.Format("{0:N0}", data.tanetsuke * 50), Tag = (int)data.tanetsuke }; // 50円sCoin単位
             // A flag of exactly 1 shows ○, and any other value shows blank. The Tag keeps the raw
             // flag for both columns.
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = data.bookfull == 1 ? "○" : "", Tag = (int)data.bookfull };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = data.syndicate == 1 ? "○" : "", Tag = (int)data.syndicate };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = data.bookfull == 1 ? "○" : "", Tag = (int)data.bookfull };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = data.syndicate == 1 ? "○" : "", Tag = (int)data.syndicate };
             {
                 uint syoukin = 0;
                 // Prize money comes from the field for the horse's own country: syoukin,
@@ -572,21 +572,21 @@ namespace WP9_2019ULV
                     default:
                         throw new Exception("[BUG]");
                 }
-                __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = string.Format("{0:N0}", syoukin), Tag = (int)syoukin };
+                row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = string.Format("{0:N0}", syoukin), Tag = (int)syoukin };
             }
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = string.Format("{0:N0}", data.win_grade_count), Tag = (int)data.win_grade_count };
-    	    __subitems_stack__[subitem_index++]=new ListViewItem.ListViewSubItem() { Text = string.Format("{0:N0}", data.win_g1_count), Tag = (int)data.win_g1_count };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = string.Format("{0:N0}", data.win_grade_count), Tag = (int)data.win_grade_count };
+    	    row_subitems_[subitem_index++]=new ListViewItem.ListViewSubItem() { Text = string.Format("{0:N0}", data.win_g1_count), Tag = (int)data.win_g1_count };
             // Stored rankings are shown plus one while the Tag keeps the raw value. Example: raw 0
             // shows "1". Numeric sorting follows the same order as the shown numbers.
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = (data.rank_1_ago + 1).ToString(), Tag = (int)data.rank_1_ago };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = (data.rank_2_ago + 1).ToString(), Tag = (int)data.rank_2_ago };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = (data.rank_3_ago + 1).ToString(), Tag = (int)data.rank_3_ago };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = (data.rank_4_ago + 1).ToString(), Tag = (int)data.rank_4_ago };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = father_name, Tag = father_name };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = (data.rank_1_ago + 1).ToString(), Tag = (int)data.rank_1_ago };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = (data.rank_2_ago + 1).ToString(), Tag = (int)data.rank_2_ago };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = (data.rank_3_ago + 1).ToString(), Tag = (int)data.rank_3_ago };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = (data.rank_4_ago + 1).ToString(), Tag = (int)data.rank_4_ago };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = father_name, Tag = father_name };
             // The family line column appends 系 to the line name, and the text doubles as the
             // string sort key.
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = string.Concat(Helper.系統名(family_line_data), "系"), Tag = string.Concat(Helper.系統名(family_line_data), "系") };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = mother_name, Tag = mother_name };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = string.Concat(Helper.系統名(family_line_data), "系"), Tag = string.Concat(Helper.系統名(family_line_data), "系") };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = mother_name, Tag = mother_name };
             // The mare line name stays empty unless a valid mare line number is found on the horse
             // or on its mother.
             string mare_line_name = "";
@@ -625,32 +625,32 @@ namespace WP9_2019ULV
             }
             // The Name lets this sub-item be looked up by key, the same way SpoilerLikeItemEdit
             // finds "horse_num".
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = mare_line_name, Tag = mare_line_name, Name = "mare_line" };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.生産国((uint)abl_data.seisankoku), Tag = (int)abl_data.seisankoku };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = abl_data.bokuzyou.ToString(), Tag = (int)abl_data.bokuzyou };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.特殊配合(abl_data), Tag = Helper.特殊配合(abl_data) };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = intai ? "○" : "×", Tag = (intai ? 0 : 1) };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = mare_line_name, Tag = mare_line_name, Name = "mare_line" };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.生産国(abl_data.seisankoku), Tag = (int)abl_data.seisankoku };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = abl_data.bokuzyou.ToString(), Tag = (int)abl_data.bokuzyou };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = Helper.特殊配合(abl_data), Tag = Helper.特殊配合(abl_data) };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = is_geneki ? "○" : "×", Tag = (is_geneki ? 0 : 1) };
             // padding_3 is read as ssh. Together with is_sizitsu it picks the text and sort key of
             // the next column.
             uint ssh = data.padding_3;
             // Historical with ssh 0 shows ○ with Tag 2. Historical with ssh 1 shows SSH with Tag
             // 1. Everything else shows blank with Tag 0, so a numeric sort groups the three cases.
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = is_sizitsu && ssh == 0 ? "○" : is_sizitsu && ssh == 1 ? "SSH" : "", Tag = is_sizitsu && ssh == 0 ? 2 : is_sizitsu && ssh == 1 ? 1 : 0};
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = is_sizitsu && ssh == 0 ? "○" : is_sizitsu && ssh == 1 ? "SSH" : "", Tag = is_sizitsu && ssh == 0 ? 2 : is_sizitsu && ssh == 1 ? 1 : 0};
             // The number is shown as at least four hex digits, for example 300 shows "0x012C". The
             // Tag holds the plain int so the column sorts numerically.
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = string.Format("0x{0:X4}", shizitsu_num), Tag = (int)shizitsu_num };
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = string.Format("0x{0:X4}", data.abl_num), Tag = (int)data.abl_num };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = string.Format("0x{0:X4}", shizitsu_num), Tag = (int)shizitsu_num };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = string.Format("0x{0:X4}", data.abl_num), Tag = (int)data.abl_num };
             // SpoilerLikeItemEdit finds a row's record number through the Name "horse_num".
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = string.Format("0x{0:X4}", horse_num), Tag = (int)horse_num, Name = "horse_num" };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = string.Format("0x{0:X4}", horse_num), Tag = (int)horse_num, Name = "horse_num" };
             // The inherited attribute text is computed per row by DispSireLineAttribute for this
             // record number as a sire.
             string tanetsuke_attribute = new WP9_2019ULV.Util.DispSireLineAttribute(wp, horse_num, HorseType.SIRE).getSireLineAttribute();
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = tanetsuke_attribute, Tag = tanetsuke_attribute };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = tanetsuke_attribute, Tag = tanetsuke_attribute };
             // The last column repeats the display name so it can sit at the right edge.
-            __subitems_stack__[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = name, Tag = name };
+            row_subitems_[subitem_index++] = new ListViewItem.ListViewSubItem() { Text = name, Tag = name };
             // Adds the buffer's sub-items after SubItems[0]. The buffer itself is reused by the
             // next row.
-            lvi.SubItems.AddRange(__subitems_stack__);
+            lvi.SubItems.AddRange(row_subitems_);
             return lvi;
         }
 
@@ -663,7 +663,7 @@ namespace WP9_2019ULV
         {
             // The buffer is allocated here, sized to the header count, before any row is built.
             // Every later row rebuild from edits and extensions reuses it.
-            __subitems_stack__ = new ListViewItem.ListViewSubItem[DefaultColumnHeaders.Length];
+            row_subitems_ = new ListViewItem.ListViewSubItem[DefaultColumnHeaders.Length];
 
             HSireData data = new HSireData();
             HBloodData blood_data = new HBloodData();
@@ -679,9 +679,9 @@ namespace WP9_2019ULV
                 foreach (uint horse_num in ListViewConfig.TargetHorseNum)
                 {
                     wp.HSireTable.GetData(horse_num, ref data);
-                    ListViewItem p = CreateListViewItemByHorseNum(wp, horse_num, ref data);
-                    if (p != null)
-                        lvl.Add(p);
+                    ListViewItem lvi = CreateListViewItemByHorseNum(wp, horse_num, ref data);
+                    if (lvi != null)
+                        lvl.Add(lvi);
                 }
                 if (ListViewConfig.TargetHorseNum.Length != 0)
                     return lvl.ToArray();
@@ -691,19 +691,18 @@ namespace WP9_2019ULV
             {
                 uint horse_num = wp.GetCurrentHorseSireNumber();
                 wp.HSireTable.GetData(horse_num, ref data);
-                ListViewItem p = CreateListViewItemByHorseNum(wp, horse_num, ref data);
-                if (p == null)
+                ListViewItem lvi = CreateListViewItemByHorseNum(wp, horse_num, ref data);
+                if (lvi == null)
                     return new ListViewItem[0];
-                return new ListViewItem[] { p };
+                return new ListViewItem[] { lvi };
             }
             // Scans every record slot from 0 to RecordMaxLength - 1. The ability record is read
             // first because IsViewRecord needs its farm number.
             for (int horse_num = 0; horse_num < wp.Config.HorseSireTable.RecordMaxLength; horse_num++)
             {
-                int horse_ptr = horse_num;
-                wp.HSireTable.GetData((uint)horse_ptr, ref data);
+                wp.HSireTable.GetData((uint)horse_num, ref data);
                 wp.HAblTable.GetData(data.abl_num, ref abl_data);
-                if (IsViewRecord(wp, (uint)horse_ptr, ref data, ref abl_data) == true)
+                if (IsViewRecord(wp, (uint)horse_num, ref data, ref abl_data) == true)
                 {
                     wp.HBloodTable.GetData(data.blood_num, ref blood_data);
 
@@ -711,7 +710,7 @@ namespace WP9_2019ULV
                     // pass the filters.
                     if (data.abl_num != wp.Config.NullAbilityNumber)
                     {
-                        lvl.Add(CreateListViewItemByHorseNum(wp, (uint)horse_ptr, ref data));
+                        lvl.Add(CreateListViewItemByHorseNum(wp, (uint)horse_num, ref data));
                     }
                 }
             }

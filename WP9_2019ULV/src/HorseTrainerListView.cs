@@ -34,7 +34,7 @@ namespace WP9_2019ULV
         /// ExecCSharpExtension, must come after at least one list build. Each row writes new
         /// sub-item objects into the slots, so items built earlier keep their own.
         /// </summary>
-        ListViewItem.ListViewSubItem[] __subitems_stack__;
+        ListViewItem.ListViewSubItem[] row_subitems_;
 
         /// <summary>
         /// 白ベースとなる行の個数 * num
@@ -168,15 +168,15 @@ namespace WP9_2019ULV
         /// <param name="config">設定</param>
         /// <param name="mode">動作モード</param>
         /// <param name="extensions">拡張機能</param>
-        /// <param name="extnensions_dir">拡張機能が格納されたディレクトリ</param>
-        public HorseTrainerListView(Config config, ReadWriteMode mode, Command[] extensions, string extnensions_dir)
-            : base(config, mode, extensions, extnensions_dir)
+        /// <param name="extensions_dir">拡張機能が格納されたディレクトリ</param>
+        public HorseTrainerListView(Config config, ReadWriteMode mode, Command[] extensions, string extensions_dir)
+            : base(config, mode, extensions, extensions_dir)
         {
         }
 
         /// <summary>
         /// Rebuilds one row from an already edited record, then recolors and repaints. It needs
-        /// __subitems_stack__ to exist, so a list build must have run first.
+        /// row_subitems_ to exist, so a list build must have run first.
         /// </summary>
         private void DataUpdateAndRefresh(int item_index, uint person_num, ref PTrainerData data)
         {
@@ -234,12 +234,12 @@ namespace WP9_2019ULV
 
             // The age shown is the name record's Age plus 18. For example, a stored 30 shows 48,
             // and a missing name shows 18.
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = string.Format("{0}",((name_data==null)? 18 : name_data.Age+18) ), Tag = (int)((name_data == null) ? 18 : name_data.Age+18) };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = data.friendship.ToString(), Tag = (int)data.friendship };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = string.Format("{0}",((name_data==null)? 18 : name_data.Age+18) ), Tag = (int)((name_data == null) ? 18 : name_data.Age+18) };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = data.friendship.ToString(), Tag = (int)data.friendship };
             // Base and growth are shown as text produced by Helper, while the Tag keeps the raw
             // number.
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = Helper.拠点(data.kyoten), Tag = (int)data.kyoten };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = Helper.サブパラ旧(data.seichouryoku), Tag = (int)data.seichouryoku };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = Helper.拠点(data.kyoten), Tag = (int)data.kyoten };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = Helper.サブパラ旧(data.seichouryoku), Tag = (int)data.seichouryoku };
 
             // An intai of 1 or 2 counts as retired. For those trainers every ability below comes
             // from a shinjin_ field and every trait from an init_tokusei_ field, while active
@@ -277,63 +277,63 @@ namespace WP9_2019ULV
 
             // Sub-items follow the column order: abilities, training and distance aptitudes, then
             // the twenty traits.
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = soubagan.ToString(),  Tag =  (int)soubagan };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = hirameki.ToString(),  Tag =  (int)hirameki };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = taichou.ToString(),  Tag =  (int)taichou };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = taizyu.ToString(),  Tag =  (int)taizyu };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = soubagan.ToString(),  Tag =  (int)soubagan };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = hirameki.ToString(),  Tag =  (int)hirameki };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = taichou.ToString(),  Tag =  (int)taichou };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = taizyu.ToString(),  Tag =  (int)taizyu };
 
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tyoukyou.ToString(),  Tag =  (int)tyoukyou };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tankyori.ToString(),  Tag =  (int)tankyori };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = mile.ToString(),  Tag =  (int)mile };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tyukyori.ToString(),  Tag =  (int)tyukyori };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tyoukyori.ToString(),  Tag =  (int)tyoukyori };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tyoukyou.ToString(),  Tag =  (int)tyoukyou };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tankyori.ToString(),  Tag =  (int)tankyori };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = mile.ToString(),  Tag =  (int)mile };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tyukyori.ToString(),  Tag =  (int)tyukyori };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tyoukyori.ToString(),  Tag =  (int)tyoukyori };
 
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_01.ToString(),  Tag =  (int)tokusei_01 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_02.ToString(),  Tag =  (int)tokusei_02 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_03.ToString(),  Tag =  (int)tokusei_03 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_04.ToString(),  Tag =  (int)tokusei_04 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_05.ToString(),  Tag =  (int)tokusei_05 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_06.ToString(),  Tag =  (int)tokusei_06 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_07.ToString(),  Tag =  (int)tokusei_07 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_08.ToString(),  Tag =  (int)tokusei_08 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_09.ToString(),  Tag =  (int)tokusei_09 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_10.ToString(),  Tag =  (int)tokusei_10 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_11.ToString(),  Tag =  (int)tokusei_11 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_12.ToString(),  Tag =  (int)tokusei_12 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_13.ToString(),  Tag =  (int)tokusei_13 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_14.ToString(),  Tag =  (int)tokusei_14 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_15.ToString(),  Tag =  (int)tokusei_15 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_16.ToString(),  Tag =  (int)tokusei_16 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_17.ToString(),  Tag =  (int)tokusei_17 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_18.ToString(),  Tag =  (int)tokusei_18 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_19.ToString(),  Tag =  (int)tokusei_19 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_20.ToString(),  Tag =  (int)tokusei_20 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_01.ToString(),  Tag =  (int)tokusei_01 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_02.ToString(),  Tag =  (int)tokusei_02 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_03.ToString(),  Tag =  (int)tokusei_03 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_04.ToString(),  Tag =  (int)tokusei_04 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_05.ToString(),  Tag =  (int)tokusei_05 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_06.ToString(),  Tag =  (int)tokusei_06 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_07.ToString(),  Tag =  (int)tokusei_07 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_08.ToString(),  Tag =  (int)tokusei_08 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_09.ToString(),  Tag =  (int)tokusei_09 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_10.ToString(),  Tag =  (int)tokusei_10 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_11.ToString(),  Tag =  (int)tokusei_11 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_12.ToString(),  Tag =  (int)tokusei_12 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_13.ToString(),  Tag =  (int)tokusei_13 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_14.ToString(),  Tag =  (int)tokusei_14 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_15.ToString(),  Tag =  (int)tokusei_15 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_16.ToString(),  Tag =  (int)tokusei_16 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_17.ToString(),  Tag =  (int)tokusei_17 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_18.ToString(),  Tag =  (int)tokusei_18 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_19.ToString(),  Tag =  (int)tokusei_19 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = tokusei_20.ToString(),  Tag =  (int)tokusei_20 };
 
             // Race record, win rate and prize money come straight from the record, whatever the
             // trainer's state.
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = data.record_win.ToString(),  Tag =  (int)data.record_win };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = data.record_win_1.ToString(),  Tag =  (int)data.record_win_1 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = data.record_win_2.ToString(),  Tag =  (int)data.record_win_2 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = data.record_win_3.ToString(),  Tag =  (int)data.record_win_3 };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = data.record_lose.ToString(),  Tag =  (int)data.record_lose };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = data.record_win.ToString(),  Tag =  (int)data.record_win };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = data.record_win_1.ToString(),  Tag =  (int)data.record_win_1 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = data.record_win_2.ToString(),  Tag =  (int)data.record_win_2 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = data.record_win_3.ToString(),  Tag =  (int)data.record_win_3 };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = data.record_lose.ToString(),  Tag =  (int)data.record_lose };
             // The win rate is a string in both Text and Tag, matching its column's string mode.
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = winRate(data),  Tag = winRate(data) };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = data.syoukin.ToString(),  Tag =  (int)data.syoukin };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = winRate(data),  Tag = winRate(data) };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = data.syoukin.ToString(),  Tag =  (int)data.syoukin };
             // Jockey columns show names but keep the raw jockey number in Tag, so the stored
             // number travels with the row rather than the name.
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = GetJockeyName(wp,data.senzoku_jockey),  Tag =  (int)data.senzoku_jockey };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = GetJockeyName(wp, data.irai_jockey_left), Tag = (int)data.irai_jockey_left };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = GetJockeyName(wp, data.irai_jockey_right), Tag = (int)data.irai_jockey_right };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = GetJockeyName(wp,data.senzoku_jockey),  Tag =  (int)data.senzoku_jockey };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = GetJockeyName(wp, data.irai_jockey_left), Tag = (int)data.irai_jockey_left };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = GetJockeyName(wp, data.irai_jockey_right), Tag = (int)data.irai_jockey_right };
             // Helper.現役 turns the intai code into text, and the Tag keeps the code itself.
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = Helper.現役(data.intai),  Tag =  (int)data.intai };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = Helper.現役(data.intai),  Tag =  (int)data.intai };
             // This sub-item is named horse_num, so the row's record number can be found by that
             // key.
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = person_num.ToString(), Tag =  (int)person_num, Name = "horse_num" };
-            __subitems_stack__[cnt++] = new ListViewItem.ListViewSubItem() { Text = fullname_kana, Tag = fullname_kana };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = person_num.ToString(), Tag =  (int)person_num, Name = "horse_num" };
+            row_subitems_[cnt++] = new ListViewItem.ListViewSubItem() { Text = fullname_kana, Tag = fullname_kana };
 
             // AddRange appends in slot order, which is why each slot index must equal its column
             // index.
-            lvi.SubItems.AddRange(__subitems_stack__);
+            lvi.SubItems.AddRange(row_subitems_);
 
             return lvi;
         }
@@ -360,7 +360,7 @@ namespace WP9_2019ULV
         {
             // A fresh buffer sized to the column count is made on every build, before any row is
             // created.
-            __subitems_stack__ = new ListViewItem.ListViewSubItem[DefaultColumnHeaders.Length];
+            row_subitems_ = new ListViewItem.ListViewSubItem[DefaultColumnHeaders.Length];
             PTrainerData data = new PTrainerData();
             List<ListViewItem> lst = new List<ListViewItem>();
             // The counter is reset before any of the three selection paths below runs.
@@ -392,9 +392,8 @@ namespace WP9_2019ULV
 
             // Full scan: every record number from 0 up to the table size is read, filtered by
             // state, and kept only if its name number passes the check below.
-            for (int num = 0; num < wp.Config.PersonTrainerTable.RecordMaxLength; num++)
+            for (int person_num = 0; person_num < wp.Config.PersonTrainerTable.RecordMaxLength; person_num++)
             {
-                int person_num = num;
                 wp.PersonTrainerTable.GetData((uint)person_num, ref data);
                 // With retired display off, retired records are skipped, and with active display
                 // off, active ones are. Turning both off gives an empty list.
@@ -437,7 +436,7 @@ namespace WP9_2019ULV
             var jock = new PJockeyData();
             var jock2 = new PJockey2Data();
 
-            string horse_name = "";
+            string jockey_name = "";
             if (jk_num < wp.Config.PersonJockeyTable.RecordMaxLength)
             {
                 wp.PersonJockeyTable.GetData(jk_num, ref jock);
@@ -448,9 +447,9 @@ namespace WP9_2019ULV
                     // leaves the result empty.
                     if( wp.PersonNameTable[(int)jock.jockey_name_num].Dflg)
                     {
-                        horse_name = wp.PersonNameTable[(int)jock.jockey_name_num].GivenName;
+                        jockey_name = wp.PersonNameTable[(int)jock.jockey_name_num].GivenName;
                     } else {
-                        horse_name = wp.PersonNameTable[(int)jock.jockey_name_num].FamilyName+wp.PersonNameTable[(int)jock.jockey_name_num].GivenName;
+                        jockey_name = wp.PersonNameTable[(int)jock.jockey_name_num].FamilyName+wp.PersonNameTable[(int)jock.jockey_name_num].GivenName;
                     }
                 }
                 
@@ -462,16 +461,16 @@ namespace WP9_2019ULV
                 {
                     if (wp.PersonNameTable[(int)jock2.jockey_name_num].Dflg)
                     {
-                        horse_name = wp.PersonNameTable[(int)jock2.jockey_name_num].GivenName;
+                        jockey_name = wp.PersonNameTable[(int)jock2.jockey_name_num].GivenName;
                     }
                     else
                     {
-                        horse_name = wp.PersonNameTable[(int)jock2.jockey_name_num].FamilyName + wp.PersonNameTable[(int)jock2.jockey_name_num].GivenName;
+                        jockey_name = wp.PersonNameTable[(int)jock2.jockey_name_num].FamilyName + wp.PersonNameTable[(int)jock2.jockey_name_num].GivenName;
                     }
                 }
             }
             // The result is empty whenever the jockey number or its name number is out of range.
-            return horse_name;
+            return jockey_name;
         }
 
     }

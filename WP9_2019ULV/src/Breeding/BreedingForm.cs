@@ -99,7 +99,7 @@ namespace WP9_2019ULV.Breeding
             {
                 return;
             }
-            list_view_.CreateHorseList(wp_, (object)(uint)mare_nums_[mare_combo_.SelectedIndex]);
+            list_view_.CreateHorseList(wp_, mare_nums_[mare_combo_.SelectedIndex]);
         }
     }
 }

@@ -4,7 +4,7 @@
  * line tables once. It then walks every sire table record and keeps those that pass IsViewRecord,
  * have an ability record and stay within the configured maximum risk. CreateListViewItemByHorseNum
  * turns each kept record into a row, taking names from GetDispName. Rows are filled column by
- * column into the shared __subitems_stack__ array, whose slots follow DefaultColumnHeaders, so
+ * column into the shared row_subitems_ array, whose slots follow DefaultColumnHeaders, so
  * that array must be allocated before any row is built.
  */
 using System.Windows.Forms;
@@ -120,7 +120,7 @@ namespace WP9_2019ULV.Breeding
 		/// the first column is the item's own Text. Each row fills slots 1 onward with new sub-item
 		/// objects before adding them, so reusing the array does not share sub-items between rows.
 		/// </summary>
-		private ListViewItem.ListViewSubItem[] __subitems_stack__;
+		private ListViewItem.ListViewSubItem[] row_subitems_;
 
 		/// <summary>
 		/// Counts the rows built in the current listing whose keiro value is 11; reset to zero at
@@ -132,7 +132,7 @@ namespace WP9_2019ULV.Breeding
 		/// Passes every argument straight to the base list view; this class adds no state at
 		/// construction.
 		/// </summary>
-		public BreedingToSireListView(Config config, PRITETO.WP9_2019.ReadWriteMode mode, Setting.ExtensionSetting.Command[] extensions, string extnensions_dir) : base(config, mode, extensions, extnensions_dir)
+		public BreedingToSireListView(Config config, PRITETO.WP9_2019.ReadWriteMode mode, Setting.ExtensionSetting.Command[] extensions, string extensions_dir) : base(config, mode, extensions, extensions_dir)
 		{
 		}
 
@@ -228,7 +228,7 @@ namespace WP9_2019ULV.Breeding
 		/// Builds one row for a sire record against the dam numbered target_num. It loads the
 		/// sire's ability, blood and family line records and both parents' blood records, plus the
 		/// dam's blood and family line. It then writes each column's sub-item into
-		/// __subitems_stack__ in header order using a running index, and finally appends the array
+		/// row_subitems_ in header order using a running index, and finally appends the array
 		/// to the item. The breeding passed in supplies the combination scores; each sub-item's Tag
 		/// holds the raw value used for sorting, while Text holds the formatted form.
 		/// </summary>
@@ -293,34 +293,34 @@ namespace WP9_2019ULV.Breeding
 			listViewItem.SubItems[0].Tag = disp_name;
 			// The country column shows only the first character of the country name. Its Tag keeps
 			// the numeric country, so sorting groups by country and not by that character.
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.国(Helper.GetCountryByBokuzyouNum(wp, abl_data.bokuzyou)).Substring(0, 1),
 				Tag = (int)Helper.GetCountryByBokuzyouNum(wp, abl_data.bokuzyou)
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = age.ToString(),
 				Tag = (int)age
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = abl_data.kodashi.ToString(),
 				Tag = (int)abl_data.kodashi
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = point.Point.ToString(),
 				Tag = (int)point.Point
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = point.Risk.ToString(),
 				Tag = (int)point.Risk
 			};
 			// Nicks shows only its points with a plus sign, so 4 gives "+4"; its risk is not
 			// shown.
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = string.Format("+{0}", point.ニックス.Point),
 				Tag = (int)point.ニックス.Point
@@ -328,14 +328,14 @@ namespace WP9_2019ULV.Breeding
 			// Inbreed shows the points padded to two places and the risk negated and padded to
 			// three, so points 5 and risk 2 give "+ 5, -2". The Tag holds only the points, so
 			// sorting ignores the risk.
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = string.Format("+{0,2},{1,3}", point.インブリード.Point, -(int)point.インブリード.Risk),
 				Tag = (int)point.インブリード.Point
 			};
 			// Linebreed uses the same layout, without padding on the points and with two places
 			// for the risk: points 3 and risk 1 give "+3,-1".
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = string.Format("+{0},{1,2}", point.ラインブリード.Point, -(int)point.ラインブリード.Risk),
 				Tag = (int)point.ラインブリード.Point
@@ -372,10 +372,9 @@ namespace WP9_2019ULV.Breeding
 			// those points; the risk half of the pair is not displayed.
 			foreach (PRITETO.WP9_2019.Horse.Breeding.PointRiskPair pointRiskPair in combo_points)
 			{
-				string text = $"+{pointRiskPair.Point}";
-				__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+				row_subitems_[index++] = new ListViewItem.ListViewSubItem
 				{
-					Text = text,
+					Text = $"+{pointRiskPair.Point}",
 					Tag = (int)pointRiskPair.Point
 				};
 			}
@@ -389,19 +388,18 @@ namespace WP9_2019ULV.Breeding
 			};
 			foreach (uint count in vitality_counts)
 			{
-				string text2 = $"{count}本";
-				__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+				row_subitems_[index++] = new ListViewItem.ListViewSubItem
 				{
-					Text = text2,
+					Text = $"{count}本",
 					Tag = (int)count
 				};
 			}
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = string.Format("{0}", abl_data.speed),
 				Tag = (int)abl_data.speed
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = abl_data.stamina.ToString(),
 				Tag = (int)abl_data.stamina
@@ -411,7 +409,7 @@ namespace WP9_2019ULV.Breeding
 			foreach (DataRange<uint> dataRange in subparams)
 			{
 				uint raw_param = dataRange.raw_param;
-				__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+				row_subitems_[index++] = new ListViewItem.ListViewSubItem
 				{
 					Text = string.Format("{0}", Helper.サブパラ(raw_param)),
 					Tag = (int)raw_param
@@ -420,100 +418,100 @@ namespace WP9_2019ULV.Breeding
 			}
 			// The total column shows the plain sum of the seven raw sub-parameters. For example,
 			// raw values 10, 20, 0, 5, 5, 10 and 0 give 50, not a sum of the displayed forms.
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = string.Format("{0}", subpara_total),
 				Tag = (int)subpara_total
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.因子(blood_data.factor_left),
 				Tag = (int)blood_data.factor_left
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.因子(blood_data.factor_right),
 				Tag = (int)blood_data.factor_right
 			};
 			// Temperament shows only the first character of Helper.気性's text, while the Tag keeps
 			// the raw value.
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.気性(abl_data.kisyou).Substring(0, 1),
 				Tag = (int)abl_data.kisyou
 			};
 			// The turf and dirt columns both come from the single babatekisei field and sort by
 			// their text, since their headers are string columns.
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.馬場適正芝(abl_data.babatekisei),
 				Tag = Helper.馬場適正芝(abl_data.babatekisei)
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.馬場適正ダ(abl_data.babatekisei),
 				Tag = Helper.馬場適正ダ(abl_data.babatekisei)
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.戦法(abl_data.senpou),
 				Tag = (int)abl_data.senpou
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.成長型(abl_data.seichougata),
 				Tag = (int)abl_data.seichougata
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.成長力(abl_data.seichouryoku),
 				Tag = (int)abl_data.seichouryoku
 			};
 			// Distance aptitude is derived from stamina together with zyuunan and sorts by the
 			// resulting text.
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.距離適性(abl_data.stamina, abl_data.zyuunan),
 				Tag = Helper.距離適性(abl_data.stamina, abl_data.zyuunan)
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.毛色(abl_data.keiro),
 				Tag = (int)abl_data.keiro
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.性格(abl_data.seikaku),
 				Tag = (int)abl_data.seikaku
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.体高(abl_data.taikou),
 				Tag = (int)abl_data.taikou
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.全長(abl_data.zenchou),
 				Tag = (int)abl_data.zenchou
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.苦手(abl_data.komawari_X),
 				Tag = (int)abl_data.komawari_X
 			};
 			// The trait column shows the traits joined by spaces; its Tag comes from Helper.特性二進数
 			// and not from the text.
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.特性(abl_data, " "),
 				Tag = Helper.特性二進数(abl_data)
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = data.record_len.ToString(),
 				Tag = (int)data.record_len
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = data.record_win.ToString(),
 				Tag = (int)data.record_win
@@ -521,96 +519,96 @@ namespace WP9_2019ULV.Breeding
 			// The fee is stored in units of 50 and shown with thousands separators, so a stored 30
 			// shows as "1,500". The Tag keeps the stored value, which sorts in the same order as
 			// the shown fee.
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = $"{data.tanetsuke * 50:N0}",
 				Tag = (int)data.tanetsuke
 			};
 			// The book-full and syndicate columns show a mark only when the stored value is
 			// exactly 1 and stay blank for any other value.
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = ((data.bookfull == 1) ? "○" : ""),
 				Tag = (int)data.bookfull
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = ((data.syndicate == 1) ? "○" : ""),
 				Tag = (int)data.syndicate
 			};
 			// Prize money is shown with thousands separators and sorted by its value cast to int.
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = $"{data.syoukin:N0}",
 				Tag = (int)data.syoukin
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = $"{data.win_grade_count:N0}",
 				Tag = (int)data.win_grade_count
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = $"{data.win_g1_count:N0}",
 				Tag = (int)data.win_g1_count
 			};
 			// Past rankings are stored counting from zero and shown counting from one, so a stored
 			// 0 shows as "1". The Tags keep the stored value, so the sort order matches.
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = (data.rank_1_ago + 1).ToString(),
 				Tag = (int)data.rank_1_ago
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = (data.rank_2_ago + 1).ToString(),
 				Tag = (int)data.rank_2_ago
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = (data.rank_3_ago + 1).ToString(),
 				Tag = (int)data.rank_3_ago
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = (data.rank_4_ago + 1).ToString(),
 				Tag = (int)data.rank_4_ago
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = father_name,
 				Tag = father_name
 			};
 			// The family line name gets 系 appended in both Text and Tag, so sorting this column
 			// compares the suffixed names.
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.系統名(family_line_data) + "系",
 				Tag = Helper.系統名(family_line_data) + "系"
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = mother_name,
 				Tag = mother_name
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.生産国(abl_data.seisankoku),
 				Tag = (int)abl_data.seisankoku
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = abl_data.bokuzyou.ToString(),
 				Tag = (int)abl_data.bokuzyou
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = Helper.特殊配合(abl_data),
 				Tag = Helper.特殊配合(abl_data)
 			};
 			// An intai of 0 means still active, shown as ○ with Tag 0. Any other value shows ×
 			// with Tag 1, so an ascending sort puts active horses first.
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = ((data.intai == 0) ? "○" : "×"),
 				Tag = ((data.intai == 0) ? 0 : 1)
@@ -620,26 +618,26 @@ namespace WP9_2019ULV.Breeding
 			// Only historical horses get a mark: flag 0 shows ○ with Tag 2 and flag 1 shows SSH
 			// with Tag 1. Every other case, including non-historical horses, is blank with Tag 0,
 			// so a descending sort lists ○ rows first.
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = ((is_shizitsu && shizitsu_flag == 0) ? "○" : ((is_shizitsu && shizitsu_flag == 1) ? "SSH" : "")),
 				Tag = ((is_shizitsu && shizitsu_flag == 0) ? 2 : ((is_shizitsu && shizitsu_flag == 1) ? 1 : 0))
 			};
 			// The number columns show four-digit uppercase hex, so 300 becomes "0x012C", while the
 			// Tag keeps the number for numeric sorting.
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = string.Format("0x{0:X4}", shizitsu_num),
 				Tag = (int)shizitsu_num
 			};
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = string.Format("0x{0:X4}", data.abl_num),
 				Tag = (int)data.abl_num
 			};
 			// This sub-item is also given the key "horse_num", so the sire table index can be
 			// looked up by name from the row.
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = string.Format("0x{0:X4}", horse_num),
 				Tag = (int)horse_num,
@@ -650,20 +648,20 @@ namespace WP9_2019ULV.Breeding
 			// (母).
 			uint sireLineAttribute = new Util.DispSireLineAttribute(wp).getSireLineAttribute(data.blood_num, dam_data.blood_num);
 			string line_attribute = (sireLineAttribute == 1) ? (Helper.系統特性(family_line_data.family_line_attr) + "(父)") : (Helper.系統特性(dam_family_line_data.family_line_attr) + "(母)");
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = line_attribute,
 				Tag = line_attribute
 			};
 			// The last column repeats the display name, matching the closing name2 header.
-			__subitems_stack__[index++] = new ListViewItem.ListViewSubItem
+			row_subitems_[index++] = new ListViewItem.ListViewSubItem
 			{
 				Text = disp_name,
 				Tag = disp_name
 			};
 			// Appends the scratch array to this item. Slots 1 onward were all written for this row
 			// above, so no value from the previous row carries over.
-			listViewItem.SubItems.AddRange(__subitems_stack__);
+			listViewItem.SubItems.AddRange(row_subitems_);
 			return listViewItem;
 		}
 
@@ -743,10 +741,10 @@ namespace WP9_2019ULV.Breeding
 		{
 			// Allocated before any row is built, because CreateListViewItemByHorseNum writes into
 			// it by index.
-			__subitems_stack__ = new ListViewItem.ListViewSubItem[DefaultColumnHeaders.Length];
+			row_subitems_ = new ListViewItem.ListViewSubItem[DefaultColumnHeaders.Length];
 			// arg must be a boxed uint; unboxing any other type throws InvalidCastException.
 			uint horseNumber = (uint)arg;
-			PRITETO.WP9_2019.Horse.Pedigree path_target_father_horse = new PRITETO.WP9_2019.Horse.Pedigree(wp, horseNumber, PRITETO.WP9_2019.Horse.Breeding.Enums.血統タイプ.対象馬血統);
+			PRITETO.WP9_2019.Horse.Pedigree target_pedigree = new PRITETO.WP9_2019.Horse.Pedigree(wp, horseNumber, PRITETO.WP9_2019.Horse.Breeding.Enums.血統タイプ.対象馬血統);
 			PRITETO.WP9_2019.Horse.FamilyLineInfo[] familyToAdjust_jra = PRITETO.WP9_2019.Horse.FamilyLineInfo.CreateFamilyLineInfoList(wp, PRITETO.WP9_2019.Horse.Area.中央);
 			PRITETO.WP9_2019.Horse.FamilyLineInfo[] familyToAdjust_usa = PRITETO.WP9_2019.Horse.FamilyLineInfo.CreateFamilyLineInfoList(wp, PRITETO.WP9_2019.Horse.Area.北米地方);
 			PRITETO.WP9_2019.Horse.FamilyLineInfo[] familyToAdjust_eur = PRITETO.WP9_2019.Horse.FamilyLineInfo.CreateFamilyLineInfoList(wp, PRITETO.WP9_2019.Horse.Area.ヨーロッパ);
@@ -808,7 +806,7 @@ namespace WP9_2019ULV.Breeding
 					default:
 						throw new System.Exception("[BUG]");
 					}
-					PRITETO.WP9_2019.Horse.Breeding.Breeding breeding = new PRITETO.WP9_2019.Horse.Breeding.Breeding(wp, familyToAdjust_area, familyUma, ListViewConfig.BreedingArea, sire_pedigree, path_target_father_horse);
+					PRITETO.WP9_2019.Horse.Breeding.Breeding breeding = new PRITETO.WP9_2019.Horse.Breeding.Breeding(wp, familyToAdjust_area, familyUma, ListViewConfig.BreedingArea, sire_pedigree, target_pedigree);
 					// A row is kept when the risk is at most MaxRisk: with MaxRisk 3, a risk of 3
 					// stays and a risk of 4 is dropped.
 					if (!(ListViewConfig.MaxRisk < breeding.Combination.GetPoint(wp).Risk))

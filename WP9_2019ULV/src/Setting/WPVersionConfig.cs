@@ -13,7 +13,6 @@ namespace WP9_2019ULV.Setting
 
         public static WPVersionConfig LoadFromFile(string file_name)
         {
-            WPVersionConfig obj2;
             System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(WPVersionConfig));
 
             // FileMode.Open throws if the file does not exist, and the reader rejects DTDs and
@@ -21,15 +20,14 @@ namespace WP9_2019ULV.Setting
             using (System.IO.FileStream fileStream = new System.IO.FileStream(file_name, System.IO.FileMode.Open))
             using (System.Xml.XmlReader reader = System.Xml.XmlReader.Create(fileStream, new System.Xml.XmlReaderSettings { DtdProcessing = System.Xml.DtdProcessing.Prohibit, XmlResolver = null }))
             {
-                obj2 = (WPVersionConfig)serializer.Deserialize(reader);
+                return (WPVersionConfig)serializer.Deserialize(reader);
             }
-            return obj2;
         }
 
         /// <summary>
         /// Each get builds a new instance whose list is empty rather than null.
         /// </summary>
-        public static WPVersionConfig DefaultExtensionSetting
+        public static WPVersionConfig DefaultSetting
         {
             get
             {

@@ -40,8 +40,8 @@ namespace WP9_2019ULV.UMAListView
         /// <param name="config">設定</param>
         /// <param name="mode">動作モード</param>
         /// <param name="extensions">拡張機能</param>
-        /// <param name="extnensions_dir">拡張機能が格納されたディレクトリ</param>
-        public UMAListViewTpl(Config config, ReadWriteMode mode, Command[] extensions, string extnensions_dir)
+        /// <param name="extensions_dir">拡張機能が格納されたディレクトリ</param>
+        public UMAListViewTpl(Config config, ReadWriteMode mode, Command[] extensions, string extensions_dir)
         {
             ListViewConfig = config;
             Mode = mode;
@@ -70,7 +70,7 @@ namespace WP9_2019ULV.UMAListView
 
             foreach (Command command in extensions ?? new Command[0])
             {
-                MethodInfo method = FindExtensionMethod(command, extnensions_dir);
+                MethodInfo method = FindExtensionMethod(command, extensions_dir);
                 if (method != null)
                 {
                     Manifest manifest = command.Manifest ?? new Manifest();
@@ -83,9 +83,9 @@ namespace WP9_2019ULV.UMAListView
         /// The command's public static method whose parameters are ExtensionArgTypes, or null
         /// when the DLL, the type or such a method is missing.
         /// </summary>
-        MethodInfo FindExtensionMethod(Command command, string extnensions_dir)
+        MethodInfo FindExtensionMethod(Command command, string extensions_dir)
         {
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, extnensions_dir, command.AssemblyFile);
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, extensions_dir, command.AssemblyFile);
             if (!File.Exists(path))
                 return null;
             Type type = Assembly.LoadFrom(path).GetType(command.TypeName);

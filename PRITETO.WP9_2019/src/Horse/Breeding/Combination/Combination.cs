@@ -1,9 +1,9 @@
 /*
  * The combinations one foal (Breeding) makes, each checked by its own rule over the ancestors'
  * blood, family-line and ability records and scored with the constants of CombinationPointInfo;
- * Point and Risk are the totals. The project states no exact game rule, so each rule is the
- * plainest form its name suggests, and a combination that needs data no record carries scores
- * nothing. Ancestors are named by their path from the foal (Breeding); 因子 0=スピード 1=スタミナ 9=無し.
+ * Point and Risk are the totals. Each rule is the plainest form its name suggests, and a
+ * combination that needs data no record carries scores nothing. Ancestors are named by their path
+ * from the foal (Breeding); 因子 0=スピード 1=スタミナ 9=無し.
  */
 using System.Collections.Generic;
 using System.Linq;
