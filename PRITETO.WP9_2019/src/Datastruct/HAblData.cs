@@ -452,12 +452,10 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint health_old
 		{
-			// padding_5_SHIFT is 14, so this reads bits 14 and 15 of word 0. The shift constants
-			// are used here purely as bit positions; their names do not tell which word or field a
-			// shift belongs to, so check the number, not the name, when moving a field.
+			// This reads bits 14 and 15 of word 0.
 			get
 			{
-				return (__bitfield0 >> padding_5_SHIFT) & 3;
+				return (__bitfield0 >> 14) & 3;
 			}
 
 			set
@@ -469,7 +467,7 @@ namespace PRITETO.WP9_2019.Datastruct
 
 				// The (uint) cast keeps the whole mask expression unsigned, so the AND stays uint
 				// and assigns straight back to the word.
-				__bitfield0 = (__bitfield0 & (~((uint)3 << padding_5_SHIFT))) | ((value & 3) << padding_5_SHIFT);
+				__bitfield0 = (__bitfield0 & (~((uint)3 << 14))) | ((value & 3) << 14);
 			}
 		}
 
@@ -478,11 +476,10 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint kodashi
 		{
-			// konzyou_SHIFT is 16, so this four-bit value sits in bits 16 to 19 of word 0, and the
-			// setter accepts 0 to 15.
+			// This four-bit value sits in bits 16 to 19 of word 0, and the setter accepts 0 to 15.
 			get
 			{
-				return (__bitfield0 >> konzyou_SHIFT) & 15;
+				return (__bitfield0 >> 16) & 15;
 			}
 
 			set
@@ -494,7 +491,7 @@ namespace PRITETO.WP9_2019.Datastruct
 
 				// Worked example: with word 0 at 0 and value 9, 9 << 16 gives 589824, which is all
 				// that ends up in the word.
-				__bitfield0 = (__bitfield0 & (~((uint)15 << konzyou_SHIFT))) | ((value & 15) << konzyou_SHIFT);
+				__bitfield0 = (__bitfield0 & (~((uint)15 << 16))) | ((value & 15) << 16);
 			}
 		}
 
@@ -503,11 +500,11 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint taikou
 		{
-			// kashikosa_SHIFT is 20, placing this two-bit value in bits 20 and 21 of word 0,
+			// This two-bit value sits in bits 20 and 21 of word 0,
 			// between kodashi and power_old.
 			get
 			{
-				return (__bitfield0 >> kashikosa_SHIFT) & 3;
+				return (__bitfield0 >> 20) & 3;
 			}
 
 			set
@@ -517,7 +514,7 @@ namespace PRITETO.WP9_2019.Datastruct
 					throw new System.ArgumentException("最大値を超えてます(0-3)");
 				}
 
-				__bitfield0 = (__bitfield0 & (~((uint)3 << kashikosa_SHIFT))) | ((value & 3) << kashikosa_SHIFT);
+				__bitfield0 = (__bitfield0 & (~((uint)3 << 20))) | ((value & 3) << 20);
 			}
 		}
 
@@ -551,10 +548,10 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint zyuunan_old
 		{
-			// seishin_SHIFT is 24, so this reads bits 24 and 25 of word 0.
+			// This reads bits 24 and 25 of word 0.
 			get
 			{
-				return (__bitfield0 >> seishin_SHIFT) & 3;
+				return (__bitfield0 >> 24) & 3;
 			}
 
 			set
@@ -564,7 +561,7 @@ namespace PRITETO.WP9_2019.Datastruct
 					throw new System.ArgumentException("最大値を超えてます(0-3)");
 				}
 
-				__bitfield0 = (__bitfield0 & (~((uint)3 << seishin_SHIFT))) | ((value & 3) << seishin_SHIFT);
+				__bitfield0 = (__bitfield0 & (~((uint)3 << 24))) | ((value & 3) << 24);
 			}
 		}
 
@@ -597,10 +594,10 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint konzyou_old
 		{
-			// padding_60_SHIFT is 28, so this occupies bits 28 and 29 of word 0.
+			// This occupies bits 28 and 29 of word 0.
 			get
 			{
-				return (__bitfield0 >> padding_60_SHIFT) & 3;
+				return (__bitfield0 >> 28) & 3;
 			}
 
 			set
@@ -610,7 +607,7 @@ namespace PRITETO.WP9_2019.Datastruct
 					throw new System.ArgumentException("最大値を超えてます(0-3)");
 				}
 
-				__bitfield0 = (__bitfield0 & (~((uint)3 << padding_60_SHIFT))) | ((value & 3) << padding_60_SHIFT);
+				__bitfield0 = (__bitfield0 & (~((uint)3 << 28))) | ((value & 3) << 28);
 			}
 		}
 
@@ -777,7 +774,7 @@ namespace PRITETO.WP9_2019.Datastruct
 
 				// Worked example: setting 24 stores 24 << 8 = 6144 inside bits 8 to 12; setting 32
 				// throws before any change.
-				__bitfield1 = (__bitfield1 & (~((uint)keiro_MAXVALUE << 8))) | ((value & keiro_MAXVALUE) << 8);
+				__bitfield1 = (__bitfield1 & (~(keiro_MAXVALUE << 8))) | ((value & keiro_MAXVALUE) << 8);
 			}
 		}
 
@@ -810,14 +807,13 @@ namespace PRITETO.WP9_2019.Datastruct
 		}
 
 		/// <summary>
-		/// konzyou_SHIFT (16) with the six-bit mask ryuusei_MAXVALUE (63) places this in bits 16 to
-		/// 21 of word 1.
+		/// The six-bit mask ryuusei_MAXVALUE (63) at shift 16 places this in bits 16 to 21 of word 1.
 		/// </summary>
 		public uint ryuusei
 		{
 			get
 			{
-				return (__bitfield1 >> konzyou_SHIFT) & ryuusei_MAXVALUE;
+				return (__bitfield1 >> 16) & ryuusei_MAXVALUE;
 			}
 
 			set
@@ -829,7 +825,7 @@ namespace PRITETO.WP9_2019.Datastruct
 
 				// (uint)63 << 16 covers bits 16 to 21 only, so seikaku below and seishin_old above
 				// survive the write.
-				__bitfield1 = (__bitfield1 & (~((uint)ryuusei_MAXVALUE << konzyou_SHIFT))) | ((value & ryuusei_MAXVALUE) << konzyou_SHIFT);
+				__bitfield1 = (__bitfield1 & (~(ryuusei_MAXVALUE << 16))) | ((value & ryuusei_MAXVALUE) << 16);
 			}
 		}
 
@@ -857,13 +853,13 @@ namespace PRITETO.WP9_2019.Datastruct
 		}
 
 		/// <summary>
-		/// seishin_SHIFT (24) puts these two bits at 24 and 25 of word 1.
+		/// These two bits sit at 24 and 25 of word 1.
 		/// </summary>
 		public uint padding_7
 		{
 			get
 			{
-				return (__bitfield1 >> seishin_SHIFT) & 3;
+				return (__bitfield1 >> 24) & 3;
 			}
 
 			set
@@ -873,7 +869,7 @@ namespace PRITETO.WP9_2019.Datastruct
 					throw new System.ArgumentException("最大値を超えてます(0-3)");
 				}
 
-				__bitfield1 = (__bitfield1 & (~((uint)3 << seishin_SHIFT))) | ((value & 3) << seishin_SHIFT);
+				__bitfield1 = (__bitfield1 & (~((uint)3 << 24))) | ((value & 3) << 24);
 			}
 		}
 
@@ -911,11 +907,11 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint kisyou
 		{
-			// padding_60_SHIFT (28) with mask 7 covers bits 28 to 30 of word 1, leaving bit 31 to
+			// Shift 28 with mask 7 covers bits 28 to 30 of word 1, leaving bit 31 to
 			// padding_2. The setter accepts 5 to 7 even though the legend ends at 4.
 			get
 			{
-				return (__bitfield1 >> padding_60_SHIFT) & 7;
+				return (__bitfield1 >> 28) & 7;
 			}
 
 			set
@@ -927,7 +923,7 @@ namespace PRITETO.WP9_2019.Datastruct
 
 				// Clearing 7 << 28 removes only bits 28 to 30; bit 31 keeps whatever padding_2
 				// holds.
-				__bitfield1 = (__bitfield1 & (~((uint)7 << padding_60_SHIFT))) | ((value & 7) << padding_60_SHIFT);
+				__bitfield1 = (__bitfield1 & (~((uint)7 << 28))) | ((value & 7) << 28);
 			}
 		}
 
@@ -1073,11 +1069,11 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint left_hinde
 		{
-			// babatekisei_SHIFT is 10, so this reads bits 10 and 11 of word 2, ending the run of
+			// This reads bits 10 and 11 of word 2, ending the run of
 			// leg fields.
 			get
 			{
-				return (__bitfield2 >> babatekisei_SHIFT) & 3;
+				return (__bitfield2 >> 10) & 3;
 			}
 
 			set
@@ -1087,7 +1083,7 @@ namespace PRITETO.WP9_2019.Datastruct
 					throw new System.ArgumentException("最大値を超えてます(0-3)");
 				}
 
-				__bitfield2 = (__bitfield2 & (~((uint)3 << babatekisei_SHIFT))) | ((value & 3) << babatekisei_SHIFT);
+				__bitfield2 = (__bitfield2 & (~((uint)3 << 10))) | ((value & 3) << 10);
 			}
 		}
 
@@ -1103,11 +1099,11 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint senpou
 		{
-			// syunpatsu_SHIFT (12) with a three-bit mask puts this in bits 12 to 14 of word 2, all
+			// Shift 12 with a three-bit mask puts this in bits 12 to 14 of word 2, all
 			// eight values from 0 to 7 being usable.
 			get
 			{
-				return (__bitfield2 >> syunpatsu_SHIFT) & 7;
+				return (__bitfield2 >> 12) & 7;
 			}
 
 			set
@@ -1117,7 +1113,7 @@ namespace PRITETO.WP9_2019.Datastruct
 					throw new System.ArgumentException("最大値を超えてます(0-7)");
 				}
 
-				__bitfield2 = (__bitfield2 & (~((uint)7 << syunpatsu_SHIFT))) | ((value & 7) << syunpatsu_SHIFT);
+				__bitfield2 = (__bitfield2 & (~((uint)7 << 12))) | ((value & 7) << 12);
 			}
 		}
 
@@ -1150,7 +1146,7 @@ namespace PRITETO.WP9_2019.Datastruct
 		{
 			get
 			{
-				return (__bitfield2 >> konzyou_SHIFT) & padding_3_MAXVALUE;
+				return (__bitfield2 >> 16) & padding_3_MAXVALUE;
 			}
 
 			set
@@ -1162,7 +1158,7 @@ namespace PRITETO.WP9_2019.Datastruct
 
 				// Worked example: with word 2 at 0x0000FFFF and value 1, the low half is kept and
 				// the result is 0x0001FFFF.
-				__bitfield2 = (__bitfield2 & (~((uint)padding_3_MAXVALUE << konzyou_SHIFT))) | ((value & padding_3_MAXVALUE) << konzyou_SHIFT);
+				__bitfield2 = (__bitfield2 & (~(padding_3_MAXVALUE << 16))) | ((value & padding_3_MAXVALUE) << 16);
 			}
 		}
 
@@ -1360,14 +1356,14 @@ namespace PRITETO.WP9_2019.Datastruct
 		}
 
 		/// <summary>
-		/// babatekisei_SHIFT is 10, so this flag is bit 10 of word 3, in line with the N minus 1
+		/// This flag is bit 10 of word 3, in line with the N minus 1
 		/// rule.
 		/// </summary>
 		public uint tokusei_11
 		{
 			get
 			{
-				return (__bitfield3 >> babatekisei_SHIFT) & 1;
+				return (__bitfield3 >> 10) & 1;
 			}
 
 			set
@@ -1377,7 +1373,7 @@ namespace PRITETO.WP9_2019.Datastruct
 					throw new System.ArgumentException("最大値を超えてます(0-1)");
 				}
 
-				__bitfield3 = (__bitfield3 & (~((uint)1 << babatekisei_SHIFT))) | ((value & 1) << babatekisei_SHIFT);
+				__bitfield3 = (__bitfield3 & (~((uint)1 << 10))) | ((value & 1) << 10);
 			}
 		}
 
@@ -1400,13 +1396,13 @@ namespace PRITETO.WP9_2019.Datastruct
 		}
 
 		/// <summary>
-		/// syunpatsu_SHIFT is 12, making this bit 12 of word 3.
+		/// This is bit 12 of word 3.
 		/// </summary>
 		public uint tokusei_13
 		{
 			get
 			{
-				return (__bitfield3 >> syunpatsu_SHIFT) & 1;
+				return (__bitfield3 >> 12) & 1;
 			}
 
 			set
@@ -1416,7 +1412,7 @@ namespace PRITETO.WP9_2019.Datastruct
 					throw new System.ArgumentException("最大値を超えてます(0-1)");
 				}
 
-				__bitfield3 = (__bitfield3 & (~((uint)1 << syunpatsu_SHIFT))) | ((value & 1) << syunpatsu_SHIFT);
+				__bitfield3 = (__bitfield3 & (~((uint)1 << 12))) | ((value & 1) << 12);
 			}
 		}
 
@@ -1439,13 +1435,13 @@ namespace PRITETO.WP9_2019.Datastruct
 		}
 
 		/// <summary>
-		/// padding_5_SHIFT is 14, making this bit 14 of word 3.
+		/// This is bit 14 of word 3.
 		/// </summary>
 		public uint tokusei_15
 		{
 			get
 			{
-				return (__bitfield3 >> padding_5_SHIFT) & 1;
+				return (__bitfield3 >> 14) & 1;
 			}
 
 			set
@@ -1455,7 +1451,7 @@ namespace PRITETO.WP9_2019.Datastruct
 					throw new System.ArgumentException("最大値を超えてます(0-1)");
 				}
 
-				__bitfield3 = (__bitfield3 & (~((uint)1 << padding_5_SHIFT))) | ((value & 1) << padding_5_SHIFT);
+				__bitfield3 = (__bitfield3 & (~((uint)1 << 14))) | ((value & 1) << 14);
 			}
 		}
 
@@ -1478,13 +1474,13 @@ namespace PRITETO.WP9_2019.Datastruct
 		}
 
 		/// <summary>
-		/// konzyou_SHIFT is 16, making this bit 16 of word 3, the first flag of the third byte.
+		/// This is bit 16 of word 3, the first flag of the third byte.
 		/// </summary>
 		public uint tokusei_17
 		{
 			get
 			{
-				return (__bitfield3 >> konzyou_SHIFT) & 1;
+				return (__bitfield3 >> 16) & 1;
 			}
 
 			set
@@ -1494,7 +1490,7 @@ namespace PRITETO.WP9_2019.Datastruct
 					throw new System.ArgumentException("最大値を超えてます(0-1)");
 				}
 
-				__bitfield3 = (__bitfield3 & (~((uint)1 << konzyou_SHIFT))) | ((value & 1) << konzyou_SHIFT);
+				__bitfield3 = (__bitfield3 & (~((uint)1 << 16))) | ((value & 1) << 16);
 			}
 		}
 
@@ -1553,13 +1549,13 @@ namespace PRITETO.WP9_2019.Datastruct
 		}
 
 		/// <summary>
-		/// kashikosa_SHIFT is 20, making this bit 20 of word 3.
+		/// This is bit 20 of word 3.
 		/// </summary>
 		public uint tokusei_21
 		{
 			get
 			{
-				return (__bitfield3 >> kashikosa_SHIFT) & 1;
+				return (__bitfield3 >> 20) & 1;
 			}
 
 			set
@@ -1569,7 +1565,7 @@ namespace PRITETO.WP9_2019.Datastruct
 					throw new System.ArgumentException("最大値を超えてます(0-1)");
 				}
 
-				__bitfield3 = (__bitfield3 & (~((uint)1 << kashikosa_SHIFT))) | ((value & 1) << kashikosa_SHIFT);
+				__bitfield3 = (__bitfield3 & (~((uint)1 << 20))) | ((value & 1) << 20);
 			}
 		}
 
@@ -1631,14 +1627,14 @@ namespace PRITETO.WP9_2019.Datastruct
 		}
 
 		/// <summary>
-		/// seishin_SHIFT (24) with the eight-bit mask padding_4_MAXVALUE (255) covers the top byte
+		/// Shift 24 with the eight-bit mask padding_4_MAXVALUE (255) covers the top byte
 		/// of word 3, bits 24 to 31.
 		/// </summary>
 		public uint padding_4
 		{
 			get
 			{
-				return (__bitfield3 >> seishin_SHIFT) & padding_4_MAXVALUE;
+				return (__bitfield3 >> 24) & padding_4_MAXVALUE;
 			}
 
 			set
@@ -1650,7 +1646,7 @@ namespace PRITETO.WP9_2019.Datastruct
 
 				// 255 << 24 is 0xFF000000, so the inverted mask 0x00FFFFFF keeps all 24 flags
 				// while the top byte is replaced.
-				__bitfield3 = (__bitfield3 & (~((uint)padding_4_MAXVALUE << seishin_SHIFT))) | ((value & padding_4_MAXVALUE) << seishin_SHIFT);
+				__bitfield3 = (__bitfield3 & (~(padding_4_MAXVALUE << 24))) | ((value & padding_4_MAXVALUE) << 24);
 			}
 		}
 
@@ -1672,7 +1668,7 @@ namespace PRITETO.WP9_2019.Datastruct
 					throw new System.ArgumentException("最大値を超えてます(0-511)");
 				}
 
-				__bitfield4 = (__bitfield4 & (~(uint)bokuzyou_MAXVALUE)) | (value & bokuzyou_MAXVALUE);
+				__bitfield4 = (__bitfield4 & (~bokuzyou_MAXVALUE)) | (value & bokuzyou_MAXVALUE);
 			}
 		}
 
@@ -1753,7 +1749,7 @@ namespace PRITETO.WP9_2019.Datastruct
 
 				// 262143 << 14 is 0xFFFFC000, so the inverted mask keeps bits 0 to 13, which hold
 				// bokuzyou, padding_40 and babatekisei.
-				__bitfield4 = (__bitfield4 & (~((uint)padding_5_MAXVALUE << padding_5_SHIFT))) | ((value & padding_5_MAXVALUE) << padding_5_SHIFT);
+				__bitfield4 = (__bitfield4 & (~(padding_5_MAXVALUE << padding_5_SHIFT))) | ((value & padding_5_MAXVALUE) << padding_5_SHIFT);
 			}
 		}
 
@@ -1990,13 +1986,13 @@ namespace PRITETO.WP9_2019.Datastruct
 				// array equals the eight stored words.
 				result[0] = result[0] | (speed & 127);
 				result[0] = result[0] | ((stamina & 127) << 7);
-				result[0] = result[0] | ((health_old & 3) << padding_5_SHIFT);
-				result[0] = result[0] | ((kodashi & 15) << konzyou_SHIFT);
-				result[0] = result[0] | ((taikou & 3) << kashikosa_SHIFT);
+				result[0] = result[0] | ((health_old & 3) << 14);
+				result[0] = result[0] | ((kodashi & 15) << 16);
+				result[0] = result[0] | ((taikou & 3) << 20);
 				result[0] = result[0] | ((power_old & 3) << 22);
-				result[0] = result[0] | ((zyuunan_old & 3) << seishin_SHIFT);
+				result[0] = result[0] | ((zyuunan_old & 3) << 24);
 				result[0] = result[0] | ((syunpatsu_old & 3) << 26);
-				result[0] = result[0] | ((konzyou_old & 3) << padding_60_SHIFT);
+				result[0] = result[0] | ((konzyou_old & 3) << 28);
 				result[0] = result[0] | ((kashikosa_old & 3) << 30);
 
 				// Word 1 is rebuilt from its twelve fields in ascending bit order, from padding_10
@@ -2007,11 +2003,11 @@ namespace PRITETO.WP9_2019.Datastruct
 				result[1] = result[1] | ((zenchou & 3) << 6);
 				result[1] = result[1] | ((keiro & keiro_MAXVALUE) << 8);
 				result[1] = result[1] | ((seikaku & 7) << 13);
-				result[1] = result[1] | ((ryuusei & ryuusei_MAXVALUE) << konzyou_SHIFT);
+				result[1] = result[1] | ((ryuusei & ryuusei_MAXVALUE) << 16);
 				result[1] = result[1] | ((seishin_old & 3) << 22);
-				result[1] = result[1] | ((padding_7 & 3) << seishin_SHIFT);
+				result[1] = result[1] | ((padding_7 & 3) << 24);
 				result[1] = result[1] | ((seichouryoku & 3) << 26);
-				result[1] = result[1] | ((kisyou & 7) << padding_60_SHIFT);
+				result[1] = result[1] | ((kisyou & 7) << 28);
 				result[1] = result[1] | ((padding_2 & 1) << 31);
 
 				// Word 2 is rebuilt from the production field, the leg fields, senpou, komawari_X
@@ -2020,10 +2016,10 @@ namespace PRITETO.WP9_2019.Datastruct
 				result[2] = result[2] | ((right_flont & 3) << 4);
 				result[2] = result[2] | ((left_flont & 3) << 6);
 				result[2] = result[2] | ((right_hind & 3) << 8);
-				result[2] = result[2] | ((left_hinde & 3) << babatekisei_SHIFT);
-				result[2] = result[2] | ((senpou & 7) << syunpatsu_SHIFT);
+				result[2] = result[2] | ((left_hinde & 3) << 10);
+				result[2] = result[2] | ((senpou & 7) << 12);
 				result[2] = result[2] | ((komawari_X & 1) << 15);
-				result[2] = result[2] | ((padding_3 & padding_3_MAXVALUE) << konzyou_SHIFT);
+				result[2] = result[2] | ((padding_3 & padding_3_MAXVALUE) << 16);
 
 				// Word 3 is rebuilt from the 24 flags at bits 0 to 23 and padding_4 in the top
 				// byte.
@@ -2037,21 +2033,21 @@ namespace PRITETO.WP9_2019.Datastruct
 				result[3] = result[3] | ((tokusei_8 & 1) << 7);
 				result[3] = result[3] | ((tokusei_9 & 1) << 8);
 				result[3] = result[3] | ((tokusei_10 & 1) << 9);
-				result[3] = result[3] | ((tokusei_11 & 1) << babatekisei_SHIFT);
+				result[3] = result[3] | ((tokusei_11 & 1) << 10);
 				result[3] = result[3] | ((tokusei_12 & 1) << 11);
-				result[3] = result[3] | ((tokusei_13 & 1) << syunpatsu_SHIFT);
+				result[3] = result[3] | ((tokusei_13 & 1) << 12);
 				result[3] = result[3] | ((tokusei_14 & 1) << 13);
-				result[3] = result[3] | ((tokusei_15 & 1) << padding_5_SHIFT);
+				result[3] = result[3] | ((tokusei_15 & 1) << 14);
 				result[3] = result[3] | ((tokusei_16 & 1) << 15);
-				result[3] = result[3] | ((tokusei_17 & 1) << konzyou_SHIFT);
+				result[3] = result[3] | ((tokusei_17 & 1) << 16);
 				result[3] = result[3] | ((tokusei_18 & 1) << 17);
 				result[3] = result[3] | ((tokusei_19 & 1) << 18);
 				result[3] = result[3] | ((tokusei_20 & 1) << 19);
-				result[3] = result[3] | ((tokusei_21 & 1) << kashikosa_SHIFT);
+				result[3] = result[3] | ((tokusei_21 & 1) << 20);
 				result[3] = result[3] | ((tokusei_22 & 1) << 21);
 				result[3] = result[3] | ((tokusei_23 & 1) << 22);
 				result[3] = result[3] | ((tokusei_24 & 1) << 23);
-				result[3] = result[3] | ((padding_4 & padding_4_MAXVALUE) << seishin_SHIFT);
+				result[3] = result[3] | ((padding_4 & padding_4_MAXVALUE) << 24);
 
 				// Word 4 is rebuilt from its four fields, which span 9, 1, 4 and 18 bits for 32 in
 				// total.

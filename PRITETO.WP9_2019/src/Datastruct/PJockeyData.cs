@@ -106,9 +106,7 @@ namespace PRITETO.WP9_2019.Datastruct
         private const int padding_6_1_SHIFT = 7;
         /// <summary>
         /// Each init_tokusei_NN_SHIFT equals NN + 7, so init_tokusei_05_SHIFT is 12 and
-        /// init_tokusei_24_SHIFT is 31. Several of these constants also serve as array indices in
-        /// Encode and Decode. Changing one would move a flag bit in word 6 and would also change
-        /// which array slot a whole word is read from or written to.
+        /// init_tokusei_24_SHIFT is 31.
         /// </summary>
         public const uint init_tokusei_01_MAXVALUE = 1U;
         private const int init_tokusei_01_SHIFT = 8;
@@ -1857,8 +1855,7 @@ namespace PRITETO.WP9_2019.Datastruct
             }
         }
         /// <summary>
-        /// tokusei_09 to tokusei_12 sit in word 12, the slot that Decode and Encode address through
-        /// init_tokusei_05_SHIFT, whose value is 12.
+        /// tokusei_09 to tokusei_12 sit in word 12.
         /// </summary>
         public uint tokusei_09
         {
@@ -1934,8 +1931,7 @@ namespace PRITETO.WP9_2019.Datastruct
             }
         }
         /// <summary>
-        /// tokusei_13 to tokusei_16 sit in word 13, which Decode and Encode reach through
-        /// init_tokusei_06_SHIFT (13).
+        /// tokusei_13 to tokusei_16 sit in word 13.
         /// </summary>
         public uint tokusei_13
         {
@@ -2009,8 +2005,7 @@ namespace PRITETO.WP9_2019.Datastruct
             }
         }
         /// <summary>
-        /// tokusei_17 to tokusei_20 sit in word 14, which Decode and Encode reach through
-        /// init_tokusei_07_SHIFT (14).
+        /// tokusei_17 to tokusei_20 sit in word 14.
         /// </summary>
         public uint tokusei_17
         {
@@ -2084,8 +2079,7 @@ namespace PRITETO.WP9_2019.Datastruct
             }
         }
         /// <summary>
-        /// tokusei_21 to tokusei_24 sit in word 15, which Decode and Encode reach through
-        /// init_tokusei_08_SHIFT (15).
+        /// tokusei_21 to tokusei_24 sit in word 15.
         /// </summary>
         public uint tokusei_21
         {
@@ -2250,8 +2244,7 @@ namespace PRITETO.WP9_2019.Datastruct
             }
         }
         /// <summary>
-        /// The low byte of word 17, which Decode and Encode reach through init_tokusei_10_SHIFT
-        /// (17).
+        /// The low byte of word 17.
         /// </summary>
         public uint mile
         {
@@ -2336,8 +2329,7 @@ namespace PRITETO.WP9_2019.Datastruct
             }
         }
         /// <summary>
-        /// The low byte of word 18, which Decode and Encode reach through init_tokusei_11_SHIFT
-        /// (18).
+        /// The low byte of word 18.
         /// </summary>
         public uint rank_2_ago
         {
@@ -2421,8 +2413,7 @@ namespace PRITETO.WP9_2019.Datastruct
             }
         }
         /// <summary>
-        /// The first of the whole-word properties for words 19 to 44. Decode and Encode reach word
-        /// 19 through init_tokusei_12_SHIFT, which is 19.
+        /// The first of the whole-word properties for words 19 to 44.
         /// </summary>
         public uint padding_190
         {
@@ -2442,7 +2433,7 @@ namespace PRITETO.WP9_2019.Datastruct
             }
         }
         /// <summary>
-        /// The whole of word 20, addressed by the literal index 20 in Decode and Encode.
+        /// The whole of word 20.
         /// </summary>
         public uint padding_200
         {
@@ -2477,7 +2468,7 @@ namespace PRITETO.WP9_2019.Datastruct
             }
         }
         /// <summary>
-        /// The whole of word 22; Decode and Encode reach it through init_tokusei_15_SHIFT (22).
+        /// The whole of word 22.
         /// </summary>
         public uint padding_220
         {
@@ -2496,7 +2487,7 @@ namespace PRITETO.WP9_2019.Datastruct
             }
         }
         /// <summary>
-        /// The whole of word 23; Decode and Encode reach it through init_tokusei_16_SHIFT (23).
+        /// The whole of word 23.
         /// </summary>
         public uint padding_230
         {
@@ -2531,7 +2522,7 @@ namespace PRITETO.WP9_2019.Datastruct
             }
         }
         /// <summary>
-        /// The whole of word 25; Decode and Encode reach it through init_tokusei_18_SHIFT (25).
+        /// The whole of word 25.
         /// </summary>
         public uint padding_250
         {
@@ -2598,7 +2589,7 @@ namespace PRITETO.WP9_2019.Datastruct
             }
         }
         /// <summary>
-        /// The whole of word 29; Decode and Encode reach it through init_tokusei_22_SHIFT (29).
+        /// The whole of word 29.
         /// </summary>
         public uint padding_290
         {
@@ -2633,7 +2624,7 @@ namespace PRITETO.WP9_2019.Datastruct
             }
         }
         /// <summary>
-        /// The whole of word 31; Decode and Encode reach it through init_tokusei_24_SHIFT (31).
+        /// The whole of word 31.
         /// </summary>
         public uint padding_310
         {
@@ -3074,8 +3065,6 @@ namespace PRITETO.WP9_2019.Datastruct
             data[6] = (data[6] | (this.init_tokusei_02 << 9));
             data[6] = (data[6] | (this.init_tokusei_03 << 10));
             data[6] = (data[6] | (this.init_tokusei_04 << 11));
-            // Here init_tokusei_05_SHIFT is used as a bit position, 12. A few lines down, the same
-            // constant serves as an array index.
             data[6] = (data[6] | (this.init_tokusei_05 << init_tokusei_05_SHIFT));
             data[6] = (data[6] | (this.init_tokusei_06 << init_tokusei_06_SHIFT));
             data[6] = (data[6] | (this.init_tokusei_07 << init_tokusei_07_SHIFT));
@@ -3110,69 +3099,56 @@ namespace PRITETO.WP9_2019.Datastruct
             data[11] = (data[11] | (this.tokusei_06 << 8));
             data[11] = (data[11] | (this.tokusei_07 << 16));
             data[11] = (data[11] | (this.tokusei_08 << 24));
-            // init_tokusei_05_SHIFT is 12, so these four lines fill data[12] from tokusei_09 to
-            // tokusei_12, matching __bitfield12. The same substitution appears for words 13, 14,
-            // 15, 17, 18, 19, 22, 23, 25, 29 and 31, each through the init_tokusei constant whose
-            // value equals that index.
-            data[init_tokusei_05_SHIFT] = (data[init_tokusei_05_SHIFT] | this.tokusei_09);
-            data[init_tokusei_05_SHIFT] = (data[init_tokusei_05_SHIFT] | (this.tokusei_10 << 8));
-            data[init_tokusei_05_SHIFT] = (data[init_tokusei_05_SHIFT] | (this.tokusei_11 << 16));
-            data[init_tokusei_05_SHIFT] = (data[init_tokusei_05_SHIFT] | (this.tokusei_12 << 24));
-            // init_tokusei_06_SHIFT is 13, so this group rebuilds word 13 from tokusei_13 to
-            // tokusei_16.
-            data[init_tokusei_06_SHIFT] = (data[init_tokusei_06_SHIFT] | this.tokusei_13);
-            data[init_tokusei_06_SHIFT] = (data[init_tokusei_06_SHIFT] | (this.tokusei_14 << 8));
-            data[init_tokusei_06_SHIFT] = (data[init_tokusei_06_SHIFT] | (this.tokusei_15 << 16));
-            data[init_tokusei_06_SHIFT] = (data[init_tokusei_06_SHIFT] | (this.tokusei_16 << 24));
-            // init_tokusei_07_SHIFT is 14, so this group rebuilds word 14 from tokusei_17 to
-            // tokusei_20.
-            data[init_tokusei_07_SHIFT] = (data[init_tokusei_07_SHIFT] | this.tokusei_17);
-            data[init_tokusei_07_SHIFT] = (data[init_tokusei_07_SHIFT] | (this.tokusei_18 << 8));
-            data[init_tokusei_07_SHIFT] = (data[init_tokusei_07_SHIFT] | (this.tokusei_19 << 16));
-            data[init_tokusei_07_SHIFT] = (data[init_tokusei_07_SHIFT] | (this.tokusei_20 << 24));
-            // init_tokusei_08_SHIFT is 15, so this group rebuilds word 15 from tokusei_21 to
-            // tokusei_24.
-            data[init_tokusei_08_SHIFT] = (data[init_tokusei_08_SHIFT] | this.tokusei_21);
-            data[init_tokusei_08_SHIFT] = (data[init_tokusei_08_SHIFT] | (this.tokusei_22 << 8));
-            data[init_tokusei_08_SHIFT] = (data[init_tokusei_08_SHIFT] | (this.tokusei_23 << 16));
-            data[init_tokusei_08_SHIFT] = (data[init_tokusei_08_SHIFT] | (this.tokusei_24 << 24));
+            // These four lines fill data[12] from tokusei_09 to tokusei_12, matching __bitfield12.
+            data[12] = (data[12] | this.tokusei_09);
+            data[12] = (data[12] | (this.tokusei_10 << 8));
+            data[12] = (data[12] | (this.tokusei_11 << 16));
+            data[12] = (data[12] | (this.tokusei_12 << 24));
+            // This group rebuilds word 13 from tokusei_13 to tokusei_16.
+            data[13] = (data[13] | this.tokusei_13);
+            data[13] = (data[13] | (this.tokusei_14 << 8));
+            data[13] = (data[13] | (this.tokusei_15 << 16));
+            data[13] = (data[13] | (this.tokusei_16 << 24));
+            // This group rebuilds word 14 from tokusei_17 to tokusei_20.
+            data[14] = (data[14] | this.tokusei_17);
+            data[14] = (data[14] | (this.tokusei_18 << 8));
+            data[14] = (data[14] | (this.tokusei_19 << 16));
+            data[14] = (data[14] | (this.tokusei_20 << 24));
+            // This group rebuilds word 15 from tokusei_21 to tokusei_24.
+            data[15] = (data[15] | this.tokusei_21);
+            data[15] = (data[15] | (this.tokusei_22 << 8));
+            data[15] = (data[15] | (this.tokusei_23 << 16));
+            data[15] = (data[15] | (this.tokusei_24 << 24));
             // Word 16 is rebuilt from nigesaki, sakisashi, sashioi and tankyori at shifts 0, 8, 16
             // and 24.
             data[16] = (data[16] | this.nigesaki);
             data[16] = (data[16] | (this.sakisashi << 8));
             data[16] = (data[16] | (this.sashioi << 16));
             data[16] = (data[16] | (this.tankyori << 24));
-            // init_tokusei_10_SHIFT is 17, so mile, tyukyori, tyoukyori and rank_1_ago rebuild
-            // word 17.
-            data[init_tokusei_10_SHIFT] = (data[init_tokusei_10_SHIFT] | this.mile);
-            data[init_tokusei_10_SHIFT] = (data[init_tokusei_10_SHIFT] | (this.tyukyori << 8));
-            data[init_tokusei_10_SHIFT] = (data[init_tokusei_10_SHIFT] | (this.tyoukyori << 16));
-            data[init_tokusei_10_SHIFT] = (data[init_tokusei_10_SHIFT] | (this.rank_1_ago << 24));
-            // init_tokusei_11_SHIFT is 18, so rank_2_ago to rank_5_ago rebuild word 18.
-            data[init_tokusei_11_SHIFT] = (data[init_tokusei_11_SHIFT] | this.rank_2_ago);
-            data[init_tokusei_11_SHIFT] = (data[init_tokusei_11_SHIFT] | (this.rank_3_ago << 8));
-            data[init_tokusei_11_SHIFT] = (data[init_tokusei_11_SHIFT] | (this.rank_4_ago << 16));
-            data[init_tokusei_11_SHIFT] = (data[init_tokusei_11_SHIFT] | (this.rank_5_ago << 24));
-            // From word 19 to word 44, each word comes from one whole-word property; here
-            // init_tokusei_12_SHIFT stands for index 19.
-            data[init_tokusei_12_SHIFT] = (data[init_tokusei_12_SHIFT] | this.padding_190);
+            // mile, tyukyori, tyoukyori and rank_1_ago rebuild word 17.
+            data[17] = (data[17] | this.mile);
+            data[17] = (data[17] | (this.tyukyori << 8));
+            data[17] = (data[17] | (this.tyoukyori << 16));
+            data[17] = (data[17] | (this.rank_1_ago << 24));
+            // rank_2_ago to rank_5_ago rebuild word 18.
+            data[18] = (data[18] | this.rank_2_ago);
+            data[18] = (data[18] | (this.rank_3_ago << 8));
+            data[18] = (data[18] | (this.rank_4_ago << 16));
+            data[18] = (data[18] | (this.rank_5_ago << 24));
+            // From word 19 to word 44, each word comes from one whole-word property.
+            data[19] = (data[19] | this.padding_190);
             data[20] = (data[20] | this.padding_200);
             data[21] = (data[21] | this.padding_210);
-            // init_tokusei_15_SHIFT is 22, so padding_220 goes to word 22; the next line uses
-            // init_tokusei_16_SHIFT for word 23.
-            data[init_tokusei_15_SHIFT] = (data[init_tokusei_15_SHIFT] | this.padding_220);
-            data[init_tokusei_16_SHIFT] = (data[init_tokusei_16_SHIFT] | this.padding_230);
+            data[22] = (data[22] | this.padding_220);
+            data[23] = (data[23] | this.padding_230);
             data[24] = (data[24] | this.padding_240);
-            // init_tokusei_18_SHIFT is 25, which places padding_250 in word 25.
-            data[init_tokusei_18_SHIFT] = (data[init_tokusei_18_SHIFT] | this.padding_250);
+            data[25] = (data[25] | this.padding_250);
             data[26] = (data[26] | this.padding_260);
             data[27] = (data[27] | this.padding_270);
             data[28] = (data[28] | this.padding_280);
-            // init_tokusei_22_SHIFT is 29, which places padding_290 in word 29.
-            data[init_tokusei_22_SHIFT] = (data[init_tokusei_22_SHIFT] | this.padding_290);
+            data[29] = (data[29] | this.padding_290);
             data[30] = (data[30] | this.padding_300);
-            // init_tokusei_24_SHIFT is 31, which places padding_310 in word 31.
-            data[init_tokusei_24_SHIFT] = (data[init_tokusei_24_SHIFT] | this.padding_310);
+            data[31] = (data[31] | this.padding_310);
             data[32] = (data[32] | this.padding_320);
             data[33] = (data[33] | this.padding_330);
             data[34] = (data[34] | this.padding_340);
@@ -3249,28 +3225,26 @@ namespace PRITETO.WP9_2019.Datastruct
             this.__bitfield9 = data[9];
             this.__bitfield10 = data[10];
             this.__bitfield11 = data[11];
-            // init_tokusei_05_SHIFT is 12 here, so __bitfield12 receives data[12]. The later
-            // init_tokusei indices follow the same rule as in Decode.
-            this.__bitfield12 = data[init_tokusei_05_SHIFT];
-            this.__bitfield13 = data[init_tokusei_06_SHIFT];
-            this.__bitfield14 = data[init_tokusei_07_SHIFT];
-            this.__bitfield15 = data[init_tokusei_08_SHIFT];
+            this.__bitfield12 = data[12];
+            this.__bitfield13 = data[13];
+            this.__bitfield14 = data[14];
+            this.__bitfield15 = data[15];
             this.__bitfield16 = data[16];
-            this.__bitfield17 = data[init_tokusei_10_SHIFT];
-            this.__bitfield18 = data[init_tokusei_11_SHIFT];
-            this.__bitfield19 = data[init_tokusei_12_SHIFT];
+            this.__bitfield17 = data[17];
+            this.__bitfield18 = data[18];
+            this.__bitfield19 = data[19];
             this.__bitfield20 = data[20];
             this.__bitfield21 = data[21];
-            this.__bitfield22 = data[init_tokusei_15_SHIFT];
-            this.__bitfield23 = data[init_tokusei_16_SHIFT];
+            this.__bitfield22 = data[22];
+            this.__bitfield23 = data[23];
             this.__bitfield24 = data[24];
-            this.__bitfield25 = data[init_tokusei_18_SHIFT];
+            this.__bitfield25 = data[25];
             this.__bitfield26 = data[26];
             this.__bitfield27 = data[27];
             this.__bitfield28 = data[28];
-            this.__bitfield29 = data[init_tokusei_22_SHIFT];
+            this.__bitfield29 = data[29];
             this.__bitfield30 = data[30];
-            this.__bitfield31 = data[init_tokusei_24_SHIFT];
+            this.__bitfield31 = data[31];
             this.__bitfield32 = data[32];
             this.__bitfield33 = data[33];
             this.__bitfield34 = data[34];
