@@ -62,12 +62,12 @@ namespace PRITETO
                             // with keikanensu set to 5 becomes 0x00004005, and meihin stays
                             // unchanged.
                             this.__bitfield1 &= ~0x00003fffu;
-                            this.__bitfield1 |= (uint)value;
+                            this.__bitfield1 |= value;
                         }
                         get {
                             // No shift is needed since the field starts at bit 0, and the 0x3fff
                             // mask yields values 0 through 16383.
-                            return (uint)(this.__bitfield1 & 0x00003fffu);
+                            return this.__bitfield1 & 0x00003fffu;
                         }
                     }
                     /// <summary>
@@ -84,12 +84,12 @@ namespace PRITETO
                             this.__bitfield1 &= ~0x00004000u;
                             // For example, setting meihin to 1 turns a word of 0x00000005 into
                             // 0x00004005.
-                            this.__bitfield1 |= (uint)value<<14;
+                            this.__bitfield1 |= value<<14;
                         }
                         get {
                             // Shifting right by 14 before masking returns 0 or 1 rather than the
                             // raw bit value 0x4000.
-                            return (uint)((this.__bitfield1 >> 14) & 0x00000001u);
+                            return (this.__bitfield1 >> 14) & 0x00000001u;
                         }
                     }
                     public const uint meihin_MAXVALUE = 1;
@@ -101,11 +101,11 @@ namespace PRITETO
                             // The mask 0x00018000 covers bits 15 and 16, the two bits above
                             // meihin, and a value of 3 sets both.
                             this.__bitfield1 &= ~0x00018000u;
-                            this.__bitfield1 |= (uint)value<<15;
+                            this.__bitfield1 |= value<<15;
                         }
                         get {
                             // Returns 0–3 taken from bits 15–16.
-                            return (uint)((this.__bitfield1 >> 15) & 0x00000003u);
+                            return (this.__bitfield1 >> 15) & 0x00000003u;
                         }
                     }
                     public const uint padding_10_MAXVALUE = 3;
@@ -116,10 +116,10 @@ namespace PRITETO
                             }
                             // Uses bit 17 only; setting 1 adds 0x00020000 to the word.
                             this.__bitfield1 &= ~0x00020000u;
-                            this.__bitfield1 |= (uint)value<<17;
+                            this.__bitfield1 |= value<<17;
                         }
                         get {
-                            return (uint)((this.__bitfield1 >> 17) & 0x00000001u);
+                            return (this.__bitfield1 >> 17) & 0x00000001u;
                         }
                     }
                     public const uint syoukaku_MAXVALUE = 1;
@@ -130,10 +130,10 @@ namespace PRITETO
                             }
                             // Uses bit 18 only; setting 1 adds 0x00040000 to the word.
                             this.__bitfield1 &= ~0x00040000u;
-                            this.__bitfield1 |= (uint)value<<18;
+                            this.__bitfield1 |= value<<18;
                         }
                         get {
-                            return (uint)((this.__bitfield1 >> 18) & 0x00000001u);
+                            return (this.__bitfield1 >> 18) & 0x00000001u;
                         }
                     }
                     public const uint zetumetu_MAXVALUE = 1;
@@ -145,12 +145,12 @@ namespace PRITETO
                             // The mask 0xfff80000 covers the top 13 bits, 19–31, so the largest
                             // value, 8191 shifted left by 19, fills exactly those bits.
                             this.__bitfield1 &= ~0xfff80000u;
-                            this.__bitfield1 |= (uint)value<<19;
+                            this.__bitfield1 |= value<<19;
                         }
                         get {
                             // Shifting right by 19 brings the top 13 bits down, and the 0x1fff
                             // mask then yields 0–8191.
-                            return (uint)((this.__bitfield1 >> 19) & 0x00001fffu);
+                            return (this.__bitfield1 >> 19) & 0x00001fffu;
                         }
                     }
                     public const uint padding_11_MAXVALUE = 8191;
@@ -170,10 +170,10 @@ namespace PRITETO
                                 throw new ArgumentException("最大値を超えてます(0-4294967295)");
                             }
                             this.__bitfield264 &= ~0xffffffffu;
-                            this.__bitfield264 |= (uint)value<<0;
+                            this.__bitfield264 |= value<<0;
                         }
                         get {
-                            return (uint)((this.__bitfield264 >> 0) & 0xffffffffu);
+                            return (this.__bitfield264 >> 0) & 0xffffffffu;
                         }
                     }
                     public const uint name_1_MAXVALUE = 4294967295;
@@ -184,10 +184,10 @@ namespace PRITETO
                                 throw new ArgumentException("最大値を超えてます(0-4294967295)");
                             }
                             this.__bitfield265 &= ~0xffffffffu;
-                            this.__bitfield265 |= (uint)value<<0;
+                            this.__bitfield265 |= value<<0;
                         }
                         get {
-                            return (uint)((this.__bitfield265 >> 0) & 0xffffffffu);
+                            return (this.__bitfield265 >> 0) & 0xffffffffu;
                         }
                     }
                     public const uint name_2_MAXVALUE = 4294967295;
@@ -198,10 +198,10 @@ namespace PRITETO
                                 throw new ArgumentException("最大値を超えてます(0-4294967295)");
                             }
                             this.__bitfield266 &= ~0xffffffffu;
-                            this.__bitfield266 |= (uint)value<<0;
+                            this.__bitfield266 |= value<<0;
                         }
                         get {
-                            return (uint)((this.__bitfield266 >> 0) & 0xffffffffu);
+                            return (this.__bitfield266 >> 0) & 0xffffffffu;
                         }
                     }
                     public const uint name_3_MAXVALUE = 4294967295;
@@ -212,10 +212,10 @@ namespace PRITETO
                                 throw new ArgumentException("最大値を超えてます(0-4294967295)");
                             }
                             this.__bitfield267 &= ~0xffffffffu;
-                            this.__bitfield267 |= (uint)value<<0;
+                            this.__bitfield267 |= value<<0;
                         }
                         get {
-                            return (uint)((this.__bitfield267 >> 0) & 0xffffffffu);
+                            return (this.__bitfield267 >> 0) & 0xffffffffu;
                         }
                     }
                     public const uint name_4_MAXVALUE = 4294967295;
@@ -226,10 +226,10 @@ namespace PRITETO
                                 throw new ArgumentException("最大値を超えてます(0-4294967295)");
                             }
                             this.__bitfield268 &= ~0xffffffffu;
-                            this.__bitfield268 |= (uint)value<<0;
+                            this.__bitfield268 |= value<<0;
                         }
                         get {
-                            return (uint)((this.__bitfield268 >> 0) & 0xffffffffu);
+                            return (this.__bitfield268 >> 0) & 0xffffffffu;
                         }
                     }
                     public const uint name_5_MAXVALUE = 4294967295;
@@ -240,10 +240,10 @@ namespace PRITETO
                                 throw new ArgumentException("最大値を超えてます(0-4294967295)");
                             }
                             this.__bitfield269 &= ~0xffffffffu;
-                            this.__bitfield269 |= (uint)value<<0;
+                            this.__bitfield269 |= value<<0;
                         }
                         get {
-                            return (uint)((this.__bitfield269 >> 0) & 0xffffffffu);
+                            return (this.__bitfield269 >> 0) & 0xffffffffu;
                         }
                     }
                     public const uint name_6_MAXVALUE = 4294967295;
@@ -254,10 +254,10 @@ namespace PRITETO
                                 throw new ArgumentException("最大値を超えてます(0-4294967295)");
                             }
                             this.__bitfield270 &= ~0xffffffffu;
-                            this.__bitfield270 |= (uint)value<<0;
+                            this.__bitfield270 |= value<<0;
                         }
                         get {
-                            return (uint)((this.__bitfield270 >> 0) & 0xffffffffu);
+                            return (this.__bitfield270 >> 0) & 0xffffffffu;
                         }
                     }
                     public const uint name_7_MAXVALUE = 4294967295;
@@ -268,10 +268,10 @@ namespace PRITETO
                                 throw new ArgumentException("最大値を超えてます(0-4294967295)");
                             }
                             this.__bitfield271 &= ~0xffffffffu;
-                            this.__bitfield271 |= (uint)value<<0;
+                            this.__bitfield271 |= value<<0;
                         }
                         get {
-                            return (uint)((this.__bitfield271 >> 0) & 0xffffffffu);
+                            return (this.__bitfield271 >> 0) & 0xffffffffu;
                         }
                     }
                     public const uint name_8_MAXVALUE = 4294967295;
@@ -282,10 +282,10 @@ namespace PRITETO
                                 throw new ArgumentException("最大値を超えてます(0-4294967295)");
                             }
                             this.__bitfield272 &= ~0xffffffffu;
-                            this.__bitfield272 |= (uint)value<<0;
+                            this.__bitfield272 |= value<<0;
                         }
                         get {
-                            return (uint)((this.__bitfield272 >> 0) & 0xffffffffu);
+                            return (this.__bitfield272 >> 0) & 0xffffffffu;
                         }
                     }
                     public const uint name_9_MAXVALUE = 4294967295;
@@ -296,10 +296,10 @@ namespace PRITETO
                                 throw new ArgumentException("最大値を超えてます(0-4294967295)");
                             }
                             this.__bitfield273 &= ~0xffffffffu;
-                            this.__bitfield273 |= (uint)value<<0;
+                            this.__bitfield273 |= value<<0;
                         }
                         get {
-                            return (uint)((this.__bitfield273 >> 0) & 0xffffffffu);
+                            return (this.__bitfield273 >> 0) & 0xffffffffu;
                         }
                     }
                     public const uint name_10_MAXVALUE = 4294967295;
@@ -310,10 +310,10 @@ namespace PRITETO
                                 throw new ArgumentException("最大値を超えてます(0-4294967295)");
                             }
                             this.__bitfield274 &= ~0xffffffffu;
-                            this.__bitfield274 |= (uint)value<<0;
+                            this.__bitfield274 |= value<<0;
                         }
                         get {
-                            return (uint)((this.__bitfield274 >> 0) & 0xffffffffu);
+                            return (this.__bitfield274 >> 0) & 0xffffffffu;
                         }
                     }
                     public const uint name_11_MAXVALUE = 4294967295;
@@ -324,10 +324,10 @@ namespace PRITETO
                                 throw new ArgumentException("最大値を超えてます(0-4294967295)");
                             }
                             this.__bitfield275 &= ~0xffffffffu;
-                            this.__bitfield275 |= (uint)value<<0;
+                            this.__bitfield275 |= value<<0;
                         }
                         get {
-                            return (uint)((this.__bitfield275 >> 0) & 0xffffffffu);
+                            return (this.__bitfield275 >> 0) & 0xffffffffu;
                         }
                     }
                     public const uint name_12_MAXVALUE = 4294967295;
@@ -338,10 +338,10 @@ namespace PRITETO
                                 throw new ArgumentException("最大値を超えてます(0-4294967295)");
                             }
                             this.__bitfield276 &= ~0xffffffffu;
-                            this.__bitfield276 |= (uint)value<<0;
+                            this.__bitfield276 |= value<<0;
                         }
                         get {
-                            return (uint)((this.__bitfield276 >> 0) & 0xffffffffu);
+                            return (this.__bitfield276 >> 0) & 0xffffffffu;
                         }
                     }
                     public const uint name_13_MAXVALUE = 4294967295;
@@ -407,12 +407,12 @@ namespace PRITETO
                                 throw new ArgumentException("最大値を超えてます(0-3)");
                             }
                             this.__bitfield0 &= ~0x60000000u;
-                            this.__bitfield0 |= (uint)value<<29;
+                            this.__bitfield0 |= value<<29;
                         }
                         get {
                             // Shifting right by 29 and then masking with 3 yields 0–3 whatever bit
                             // 31 holds.
-                            return (uint)((this.__bitfield0 >> 29) & 0x00000003u);
+                            return (this.__bitfield0 >> 29) & 0x00000003u;
                         }
                     }
                     public const uint sire_MAXVALUE = 3;

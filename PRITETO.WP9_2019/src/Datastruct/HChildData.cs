@@ -36,7 +36,7 @@ namespace PRITETO.WP9_2019.Datastruct
 			get{
 				// Bits 0-13 need no shift; the mask alone drops mother_num and everything above
 				// it.
-				return __bitfield0 & (uint)price_MAXVALUE;
+				return __bitfield0 & price_MAXVALUE;
 			}
 			set{
 				// Rejecting values above the maximum keeps a write from spilling into the next
@@ -59,7 +59,7 @@ namespace PRITETO.WP9_2019.Datastruct
 			get{
 				// Shifting right by 14 moves bits 14-27 down to 0-13, and the mask discards
 				// weak_point_3, age and gender above them.
-				return (__bitfield0>> 14) & (uint)mother_num_MAXVALUE;
+				return (__bitfield0>> 14) & mother_num_MAXVALUE;
 			}
 			set{
 				if(value > mother_num_MAXVALUE)
@@ -79,7 +79,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint weak_point_3{
 			get{
-				return (__bitfield0>> 28) & (uint)weak_point_3_MAXVALUE;
+				return (__bitfield0>> 28) & weak_point_3_MAXVALUE;
 			}
 			set{
 				if(value > weak_point_3_MAXVALUE)
@@ -98,7 +98,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint age{
 			get{
-				return (__bitfield0>> 30) & (uint)age_MAXVALUE;
+				return (__bitfield0>> 30) & age_MAXVALUE;
 			}
 			set{
 				if(value > age_MAXVALUE)
@@ -117,7 +117,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint gender{
 			get{
-				return (__bitfield0>> 31) & (uint)gender_MAXVALUE;
+				return (__bitfield0>> 31) & gender_MAXVALUE;
 			}
 			set{
 				if(value > gender_MAXVALUE)
@@ -140,7 +140,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint padding_1{
 			get{
-				return __bitfield1 & (uint)padding_1_MAXVALUE;
+				return __bitfield1 & padding_1_MAXVALUE;
 			}
 			set{
 				if(value > padding_1_MAXVALUE)
@@ -157,7 +157,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint weak_point_1{
 			get{
-				return (__bitfield1>> 7) & (uint)weak_point_1_MAXVALUE;
+				return (__bitfield1>> 7) & weak_point_1_MAXVALUE;
 			}
 			set{
 				if(value > weak_point_1_MAXVALUE)
@@ -174,7 +174,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint padding_2{
 			get{
-				return (__bitfield1>> 9) & (uint)padding_2_MAXVALUE;
+				return (__bitfield1>> 9) & padding_2_MAXVALUE;
 			}
 			set{
 				if(value > padding_2_MAXVALUE)
@@ -191,7 +191,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint hyouban{
 			get{
-				return (__bitfield1>> 17) & (uint)hyouban_MAXVALUE;
+				return (__bitfield1>> 17) & hyouban_MAXVALUE;
 			}
 			set{
 				if(value > hyouban_MAXVALUE)
@@ -207,7 +207,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint zyumyou{
 			get{
-				return (__bitfield1>> 24) & (uint)zyumyou_MAXVALUE;
+				return (__bitfield1>> 24) & zyumyou_MAXVALUE;
 			}
 			set{
 				if(value > zyumyou_MAXVALUE)
@@ -223,7 +223,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint migimawari_X{
 			get{
-				return (__bitfield1>> 31) & (uint)migimawari_X_MAXVALUE;
+				return (__bitfield1>> 31) & migimawari_X_MAXVALUE;
 			}
 			set{
 				if(value > migimawari_X_MAXVALUE)
@@ -245,7 +245,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint price2{
 			get{
-				return __bitfield2 & (uint)price2_MAXVALUE;
+				return __bitfield2 & price2_MAXVALUE;
 			}
 			set{
 				if(value > price2_MAXVALUE)
@@ -262,7 +262,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint seichou{
 			get{
-				return (__bitfield2>> 10) & (uint)seichou_MAXVALUE;
+				return (__bitfield2>> 10) & seichou_MAXVALUE;
 			}
 			set{
 				if(value > seichou_MAXVALUE)
@@ -278,7 +278,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint weak_point_2{
 			get{
-				return (__bitfield2>> 17) & (uint)weak_point_2_MAXVALUE;
+				return (__bitfield2>> 17) & weak_point_2_MAXVALUE;
 			}
 			set{
 				if(value > weak_point_2_MAXVALUE)
@@ -294,7 +294,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint father_num{
 			get{
-				return (__bitfield2>> 19) & (uint)father_num_MAXVALUE;
+				return (__bitfield2>> 19) & father_num_MAXVALUE;
 			}
 			set{
 				if(value > father_num_MAXVALUE)
@@ -311,7 +311,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint padding_4{
 			get{
-				return (__bitfield2>> 30) & (uint)padding_4_MAXVALUE;
+				return (__bitfield2>> 30) & padding_4_MAXVALUE;
 			}
 			set{
 				if(value > padding_4_MAXVALUE)
@@ -332,7 +332,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint abl_num{
 			get{
-				return __bitfield3 & (uint)abl_num_MAXVALUE;
+				return __bitfield3 & abl_num_MAXVALUE;
 			}
 			set{
 				if(value > abl_num_MAXVALUE)
@@ -348,7 +348,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint owner{
 			get{
-				return (__bitfield3>> 15) & (uint)owner_MAXVALUE;
+				return (__bitfield3>> 15) & owner_MAXVALUE;
 			}
 			set{
 				if(value > owner_MAXVALUE)
@@ -364,7 +364,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint seigen{
 			get{
-				return (__bitfield3>> 27) & (uint)seigen_MAXVALUE;
+				return (__bitfield3>> 27) & seigen_MAXVALUE;
 			}
 			set{
 				if(value > seigen_MAXVALUE)
@@ -380,7 +380,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint hidarimawari_X{
 			get{
-				return (__bitfield3>> 31) & (uint)hidarimawari_X_MAXVALUE;
+				return (__bitfield3>> 31) & hidarimawari_X_MAXVALUE;
 			}
 			set{
 				if(value > hidarimawari_X_MAXVALUE)
@@ -403,7 +403,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint shizitsu_num{
 			get{
-				return __bitfield4 & (uint)shizitsu_num_MAXVALUE;
+				return __bitfield4 & shizitsu_num_MAXVALUE;
 			}
 			set{
 				if(value > shizitsu_num_MAXVALUE)
@@ -419,7 +419,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint fuda_color{
 			get{
-				return (__bitfield4>> 16) & (uint)fuda_color_MAXVALUE;
+				return (__bitfield4>> 16) & fuda_color_MAXVALUE;
 			}
 			set{
 				if(value > fuda_color_MAXVALUE)
@@ -435,7 +435,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint padding_6{
 			get{
-				return (__bitfield4>> 19) & (uint)padding_6_MAXVALUE;
+				return (__bitfield4>> 19) & padding_6_MAXVALUE;
 			}
 			set{
 				if(value > padding_6_MAXVALUE)
@@ -451,7 +451,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint torihiki{
 			get{
-				return (__bitfield4>> 20) & (uint)torihiki_MAXVALUE;
+				return (__bitfield4>> 20) & torihiki_MAXVALUE;
 			}
 			set{
 				if(value > torihiki_MAXVALUE)
@@ -467,7 +467,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint padding_7{
 			get{
-				return (__bitfield4>> 23) & (uint)padding_7_MAXVALUE;
+				return (__bitfield4>> 23) & padding_7_MAXVALUE;
 			}
 			set{
 				if(value > padding_7_MAXVALUE)
@@ -488,7 +488,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				
 		public uint breeder{
 			get{
-				return __bitfield5 & (uint)breeder_MAXVALUE;
+				return __bitfield5 & breeder_MAXVALUE;
 			}
 			set{
 				if(value > breeder_MAXVALUE)
@@ -507,7 +507,7 @@ namespace PRITETO.WP9_2019.Datastruct
         
 		public uint padding_8{
 			get{
-				return (__bitfield5>> 9) & (uint)padding_8_MAXVALUE;
+				return (__bitfield5>> 9) & padding_8_MAXVALUE;
 			}
 			set{
 				if(value > padding_8_MAXVALUE)
@@ -531,44 +531,44 @@ namespace PRITETO.WP9_2019.Datastruct
         /// </summary>
         public uint[] Decode(){
             // A new uint[6] starts all zero, so ORing needs no prior clear.
-            uint[] __ArrryT = new uint[6];
+            uint[] result = new uint[6];
             // Each shift here must match its getter's shift; for example, mother_num << 14 returns
             // the field to bits 14-27.
-            __ArrryT[0] |= price;
-            __ArrryT[0] |= mother_num << 14;
-            __ArrryT[0] |= weak_point_3 << 28;
-            __ArrryT[0] |= age << 30;
-            __ArrryT[0] |= gender << 31;
+            result[0] |= price;
+            result[0] |= mother_num << 14;
+            result[0] |= weak_point_3 << 28;
+            result[0] |= age << 30;
+            result[0] |= gender << 31;
             // Word 1 is rebuilt from its six fields, whose widths 7+2+8+7+7+1 add up to 32.
-            __ArrryT[1] |= padding_1;
-            __ArrryT[1] |= weak_point_1 << 7;
-            __ArrryT[1] |= padding_2 << 9;
-            __ArrryT[1] |= hyouban << 17;
-            __ArrryT[1] |= zyumyou << 24;
-            __ArrryT[1] |= migimawari_X << 31;
+            result[1] |= padding_1;
+            result[1] |= weak_point_1 << 7;
+            result[1] |= padding_2 << 9;
+            result[1] |= hyouban << 17;
+            result[1] |= zyumyou << 24;
+            result[1] |= migimawari_X << 31;
             // Word 2 is rebuilt from five fields: 10+7+2+11+2 bits.
-            __ArrryT[2] |= price2;
-            __ArrryT[2] |= seichou << 10;
-            __ArrryT[2] |= weak_point_2 << 17;
-            __ArrryT[2] |= father_num << 19;
-            __ArrryT[2] |= padding_4 << 30;
+            result[2] |= price2;
+            result[2] |= seichou << 10;
+            result[2] |= weak_point_2 << 17;
+            result[2] |= father_num << 19;
+            result[2] |= padding_4 << 30;
             // Word 3 is rebuilt from four fields: 15+12+4+1 bits.
-            __ArrryT[3] |= abl_num;
-            __ArrryT[3] |= owner << 15;
-            __ArrryT[3] |= seigen << 27;
-            __ArrryT[3] |= hidarimawari_X << 31;
+            result[3] |= abl_num;
+            result[3] |= owner << 15;
+            result[3] |= seigen << 27;
+            result[3] |= hidarimawari_X << 31;
             // Word 4 is rebuilt from five fields: 16+3+1+3+9 bits.
-            __ArrryT[4] |= shizitsu_num;
-            __ArrryT[4] |= fuda_color << 16;
-            __ArrryT[4] |= padding_6 << 19;
-            __ArrryT[4] |= torihiki << 20;
-            __ArrryT[4] |= padding_7 << 23;
+            result[4] |= shizitsu_num;
+            result[4] |= fuda_color << 16;
+            result[4] |= padding_6 << 19;
+            result[4] |= torihiki << 20;
+            result[4] |= padding_7 << 23;
             // Word 5 is rebuilt from breeder's 9 bits and padding_8's 23.
-            __ArrryT[5] |= breeder;
-            __ArrryT[5] |= padding_8 << 9;
+            result[5] |= breeder;
+            result[5] |= padding_8 << 9;
             // Each call returns a new array, so a caller that changes it does not alter the
             // struct.
-            return __ArrryT;           
+            return result;           
         }    
         /// <summary>
         /// An alias for Decode; the explicit cast below uses it.

@@ -158,7 +158,7 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint price
 		{
-			get { return (uint)((__bitfield0 >> 0) & price_MAXVALUE) ; }
+			get { return (__bitfield0 >> 0) & price_MAXVALUE ; }
 			set { 
 				// The range check must come before the OR, because the value is shifted but not
 				// masked. A value above 1023 would otherwise spill into the bits of
@@ -170,7 +170,7 @@ namespace PRITETO.WP9_2019.Datastruct
 						// constant automatically.
 						throw new System.ArgumentException( "最大値を超えてます(0-1023)" );
 					}
-				__bitfield0 = (__bitfield0 & ~unchecked((uint)(price_MAXVALUE<<0))) | value << 0 ; 
+				__bitfield0 = (__bitfield0 & ~(price_MAXVALUE<<0)) | value << 0 ; 
 				}
 		}
 
@@ -180,25 +180,25 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint tanetsuke_sire
 		{
-			get { return (uint)((__bitfield0 >> 10) & tanetsuke_sire_MAXVALUE) ; }
+			get { return (__bitfield0 >> 10) & tanetsuke_sire_MAXVALUE ; }
 			set { 
 				if( value > tanetsuke_sire_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-2047)" );
 					}
-				__bitfield0 = (__bitfield0 & ~unchecked((uint)(tanetsuke_sire_MAXVALUE<<10))) | value << 10 ; 
+				__bitfield0 = (__bitfield0 & ~(tanetsuke_sire_MAXVALUE<<10)) | value << 10 ; 
 				}
 		}
 
 		public uint padding_1
 		{
-			get { return (uint)((__bitfield0 >> 21) & padding_1_MAXVALUE) ; }
+			get { return (__bitfield0 >> 21) & padding_1_MAXVALUE ; }
 			set { 
 				if( value > padding_1_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-127)" );
 					}
-				__bitfield0 = (__bitfield0 & ~unchecked((uint)(padding_1_MAXVALUE<<21))) | value << 21 ; 
+				__bitfield0 = (__bitfield0 & ~(padding_1_MAXVALUE<<21)) | value << 21 ; 
 				}
 		}
 
@@ -207,13 +207,13 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint fuda_color
 		{
-			get { return (uint)((__bitfield0 >> 28) & fuda_color_MAXVALUE) ; }
+			get { return (__bitfield0 >> 28) & fuda_color_MAXVALUE ; }
 			set { 
 				if( value > fuda_color_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-7)" );
 					}
-				__bitfield0 = (__bitfield0 & ~unchecked((uint)(fuda_color_MAXVALUE<<28))) | value << 28 ; 
+				__bitfield0 = (__bitfield0 & ~(fuda_color_MAXVALUE<<28)) | value << 28 ; 
 				}
 		}
 
@@ -222,13 +222,13 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint padding_2
 		{
-			get { return (uint)((__bitfield0 >> 31) & padding_2_MAXVALUE) ; }
+			get { return (__bitfield0 >> 31) & padding_2_MAXVALUE ; }
 			set { 
 				if( value > padding_2_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 					}
-				__bitfield0 = (__bitfield0 & ~unchecked((uint)(padding_2_MAXVALUE<<31))) | value << 31 ; 
+				__bitfield0 = (__bitfield0 & ~(padding_2_MAXVALUE<<31)) | value << 31 ; 
 				}
 		}
 
@@ -238,37 +238,37 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint career_years
 		{
-			get { return (uint)((__bitfield1 >> 0) & career_years_MAXVALUE) ; }
+			get { return (__bitfield1 >> 0) & career_years_MAXVALUE ; }
 			set { 
 				if( value > career_years_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-31)" );
 					}
-				__bitfield1 = (__bitfield1 & ~unchecked((uint)(career_years_MAXVALUE<<0))) | value << 0 ; 
+				__bitfield1 = (__bitfield1 & ~(career_years_MAXVALUE<<0)) | value << 0 ; 
 				}
 		}
 
 		public uint keiyou_years
 		{
-			get { return (uint)((__bitfield1 >> 5) & keiyou_years_MAXVALUE) ; }
+			get { return (__bitfield1 >> 5) & keiyou_years_MAXVALUE ; }
 			set { 
 				if( value > keiyou_years_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-31)" );
 					}
-				__bitfield1 = (__bitfield1 & ~unchecked((uint)(keiyou_years_MAXVALUE<<5))) | value << 5 ; 
+				__bitfield1 = (__bitfield1 & ~(keiyou_years_MAXVALUE<<5)) | value << 5 ; 
 				}
 		}
 
 		public uint career_count
 		{
-			get { return (uint)((__bitfield1 >> 10) & career_count_MAXVALUE) ; }
+			get { return (__bitfield1 >> 10) & career_count_MAXVALUE ; }
 			set { 
 				if( value > career_count_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-15)" );
 					}
-				__bitfield1 = (__bitfield1 & ~unchecked((uint)(career_count_MAXVALUE<<10))) | value << 10 ; 
+				__bitfield1 = (__bitfield1 & ~(career_count_MAXVALUE<<10)) | value << 10 ; 
 				}
 		}
 
@@ -278,13 +278,13 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint status
 		{
-			get { return (uint)((__bitfield1 >> 14) & status_MAXVALUE) ; }
+			get { return (__bitfield1 >> 14) & status_MAXVALUE ; }
 			set { 
 				if( value > status_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-3)" );
 					}
-				__bitfield1 = (__bitfield1 & ~unchecked((uint)(status_MAXVALUE<<14))) | value << 14 ; 
+				__bitfield1 = (__bitfield1 & ~(status_MAXVALUE<<14)) | value << 14 ; 
 				}
 		}
 
@@ -293,25 +293,25 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint intai
 		{
-			get { return (uint)((__bitfield1 >> 16) & intai_MAXVALUE) ; }
+			get { return (__bitfield1 >> 16) & intai_MAXVALUE ; }
 			set { 
 				if( value > intai_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 					}
-				__bitfield1 = (__bitfield1 & ~unchecked((uint)(intai_MAXVALUE<<16))) | value << 16 ; 
+				__bitfield1 = (__bitfield1 & ~(intai_MAXVALUE<<16)) | value << 16 ; 
 				}
 		}
 
 		public uint padding_4
 		{
-			get { return (uint)((__bitfield1 >> 17) & padding_4_MAXVALUE) ; }
+			get { return (__bitfield1 >> 17) & padding_4_MAXVALUE ; }
 			set { 
 				if( value > padding_4_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 					}
-				__bitfield1 = (__bitfield1 & ~unchecked((uint)(padding_4_MAXVALUE<<17))) | value << 17 ; 
+				__bitfield1 = (__bitfield1 & ~(padding_4_MAXVALUE<<17)) | value << 17 ; 
 				}
 		}
 
@@ -320,13 +320,13 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint g1_win_count
 		{
-			get { return (uint)((__bitfield1 >> 18) & g1_win_count_MAXVALUE) ; }
+			get { return (__bitfield1 >> 18) & g1_win_count_MAXVALUE ; }
 			set { 
 				if( value > g1_win_count_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-255)" );
 					}
-				__bitfield1 = (__bitfield1 & ~unchecked((uint)(g1_win_count_MAXVALUE<<18))) | value << 18 ; 
+				__bitfield1 = (__bitfield1 & ~(g1_win_count_MAXVALUE<<18)) | value << 18 ; 
 				}
 		}
 
@@ -335,25 +335,25 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint age
 		{
-			get { return (uint)((__bitfield1 >> 26) & age_MAXVALUE) ; }
+			get { return (__bitfield1 >> 26) & age_MAXVALUE ; }
 			set { 
 				if( value > age_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-31)" );
 					}
-				__bitfield1 = (__bitfield1 & ~unchecked((uint)(age_MAXVALUE<<26))) | value << 26 ; 
+				__bitfield1 = (__bitfield1 & ~(age_MAXVALUE<<26)) | value << 26 ; 
 				}
 		}
 
 		public uint padding_5
 		{
-			get { return (uint)((__bitfield1 >> 31) & padding_5_MAXVALUE) ; }
+			get { return (__bitfield1 >> 31) & padding_5_MAXVALUE ; }
 			set { 
 				if( value > padding_5_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-1)" );
 					}
-				__bitfield1 = (__bitfield1 & ~unchecked((uint)(padding_5_MAXVALUE<<31))) | value << 31 ; 
+				__bitfield1 = (__bitfield1 & ~(padding_5_MAXVALUE<<31)) | value << 31 ; 
 				}
 		}
 
@@ -362,13 +362,13 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint abl_num
 		{
-			get { return (uint)((__bitfield2 >> 0) & abl_num_MAXVALUE) ; }
+			get { return (__bitfield2 >> 0) & abl_num_MAXVALUE ; }
 			set { 
 				if( value > abl_num_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-32767)" );
 					}
-				__bitfield2 = (__bitfield2 & ~unchecked((uint)(abl_num_MAXVALUE<<0))) | value << 0 ; 
+				__bitfield2 = (__bitfield2 & ~(abl_num_MAXVALUE<<0)) | value << 0 ; 
 				}
 		}
 
@@ -378,7 +378,7 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint padding_6
 		{
-			get { return (uint)((__bitfield2 >> padding_6_SHIFT) & padding_6_MAXVALUE) ; }
+			get { return (__bitfield2 >> padding_6_SHIFT) & padding_6_MAXVALUE ; }
 			set { 
 				if( value > padding_6_MAXVALUE )
 					{
@@ -386,19 +386,19 @@ namespace PRITETO.WP9_2019.Datastruct
 						// matches the check above it.
 						throw new System.ArgumentException( "最大値を超えてます(0-" + padding_6_MAXVALUE + ")" );
 					}
-				__bitfield2 = (__bitfield2 & ~unchecked((uint)(padding_6_MAXVALUE<<padding_6_SHIFT))) | value << padding_6_SHIFT ; 
+				__bitfield2 = (__bitfield2 & ~(padding_6_MAXVALUE<<padding_6_SHIFT)) | value << padding_6_SHIFT ; 
 				}
 		}
 
 		public uint mark
 		{
-			get { return (uint)((__bitfield2 >> mark_SHIFT) & mark_MAXVALUE) ; }
+			get { return (__bitfield2 >> mark_SHIFT) & mark_MAXVALUE ; }
 			set { 
 				if( value > mark_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-" + mark_MAXVALUE + ")" );
 					}
-				__bitfield2 = (__bitfield2 & ~unchecked((uint)(mark_MAXVALUE<<mark_SHIFT))) | value << mark_SHIFT ; 
+				__bitfield2 = (__bitfield2 & ~(mark_MAXVALUE<<mark_SHIFT)) | value << mark_SHIFT ; 
 				}
 		}
 
@@ -407,25 +407,25 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint spring_flg
 		{
-			get { return (uint)((__bitfield2 >> spring_flg_SHIFT) & spring_flg_MAXVALUE) ; }
+			get { return (__bitfield2 >> spring_flg_SHIFT) & spring_flg_MAXVALUE ; }
 			set { 
 				if( value > spring_flg_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-" + spring_flg_MAXVALUE + ")" );
 					}
-				__bitfield2 = (__bitfield2 & ~unchecked((uint)(spring_flg_MAXVALUE<<spring_flg_SHIFT))) | value << spring_flg_SHIFT ; 
+				__bitfield2 = (__bitfield2 & ~(spring_flg_MAXVALUE<<spring_flg_SHIFT)) | value << spring_flg_SHIFT ; 
 				}
 		}
 
 		public uint padding_20
 		{
-			get { return (uint)((__bitfield2 >> padding_20_SHIFT) & padding_20_MAXVALUE) ; }
+			get { return (__bitfield2 >> padding_20_SHIFT) & padding_20_MAXVALUE ; }
 			set { 
 				if( value > padding_20_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-" + padding_20_MAXVALUE + ")" );
 					}
-				__bitfield2 = (__bitfield2 & ~unchecked((uint)(padding_20_MAXVALUE<<padding_20_SHIFT))) | value << padding_20_SHIFT ; 
+				__bitfield2 = (__bitfield2 & ~(padding_20_MAXVALUE<<padding_20_SHIFT)) | value << padding_20_SHIFT ; 
 				}
 		}
 
@@ -434,25 +434,25 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint kachikura
 		{
-			get { return (uint)((__bitfield3 >> 0) & kachikura_MAXVALUE) ; }
+			get { return (__bitfield3 >> 0) & kachikura_MAXVALUE ; }
 			set { 
 				if( value > kachikura_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-4095)" );
 					}
-				__bitfield3 = (__bitfield3 & ~unchecked((uint)(kachikura_MAXVALUE<<0))) | value << 0 ; 
+				__bitfield3 = (__bitfield3 & ~(kachikura_MAXVALUE<<0)) | value << 0 ; 
 				}
 		}
 
 		public uint record_len
 		{
-			get { return (uint)((__bitfield3 >> 12) & record_len_MAXVALUE) ; }
+			get { return (__bitfield3 >> 12) & record_len_MAXVALUE ; }
 			set { 
 				if( value > record_len_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-255)" );
 					}
-				__bitfield3 = (__bitfield3 & ~unchecked((uint)(record_len_MAXVALUE<<12))) | value << 12 ; 
+				__bitfield3 = (__bitfield3 & ~(record_len_MAXVALUE<<12)) | value << 12 ; 
 				}
 		}
 
@@ -462,25 +462,25 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint record_win
 		{
-			get { return (uint)((__bitfield3 >> 20) & record_win_MAXVALUE) ; }
+			get { return (__bitfield3 >> 20) & record_win_MAXVALUE ; }
 			set { 
 				if( value > record_win_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-255)" );
 					}
-				__bitfield3 = (__bitfield3 & ~unchecked((uint)(record_win_MAXVALUE<<20))) | value << 20 ; 
+				__bitfield3 = (__bitfield3 & ~(record_win_MAXVALUE<<20)) | value << 20 ; 
 				}
 		}
 
 		public uint padding_7
 		{
-			get { return (uint)((__bitfield3 >> 28) & padding_7_MAXVALUE) ; }
+			get { return (__bitfield3 >> 28) & padding_7_MAXVALUE ; }
 			set { 
 				if( value > padding_7_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-15)" );
 					}
-				__bitfield3 = (__bitfield3 & ~unchecked((uint)(padding_7_MAXVALUE<<28))) | value << 28 ; 
+				__bitfield3 = (__bitfield3 & ~(padding_7_MAXVALUE<<28)) | value << 28 ; 
 				}
 		}
 
@@ -490,13 +490,13 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint shizitsu_num
 		{
-			get { return (uint)((__bitfield4 >> shizitsu_num_SHIFT) & shizitsu_num_MAXVALUE) ; }
+			get { return (__bitfield4 >> shizitsu_num_SHIFT) & shizitsu_num_MAXVALUE ; }
 			set { 
 				if( value > shizitsu_num_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-" + shizitsu_num_MAXVALUE + ")" );
 					}
-				__bitfield4 = (__bitfield4 & ~unchecked((uint)(shizitsu_num_MAXVALUE<<shizitsu_num_SHIFT))) | value << shizitsu_num_SHIFT ; 
+				__bitfield4 = (__bitfield4 & ~(shizitsu_num_MAXVALUE<<shizitsu_num_SHIFT)) | value << shizitsu_num_SHIFT ; 
 				}
 		}
 
@@ -506,25 +506,25 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint preg_shizitsu_num
 		{
-			get { return (uint)((__bitfield4 >> preg_shizitsu_num_SHIFT) & preg_shizitsu_num_MAXVALUE) ; }
+			get { return (__bitfield4 >> preg_shizitsu_num_SHIFT) & preg_shizitsu_num_MAXVALUE ; }
 			set { 
 				if( value > preg_shizitsu_num_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-" + preg_shizitsu_num_MAXVALUE + ")" );
 					}
-				__bitfield4 = (__bitfield4 & ~unchecked((uint)(preg_shizitsu_num_MAXVALUE<<preg_shizitsu_num_SHIFT))) | value << preg_shizitsu_num_SHIFT ; 
+				__bitfield4 = (__bitfield4 & ~(preg_shizitsu_num_MAXVALUE<<preg_shizitsu_num_SHIFT)) | value << preg_shizitsu_num_SHIFT ; 
 				}
 		}
 
 		public uint padding_9
 		{
-			get { return (uint)((__bitfield4 >> padding_9_SHIFT) & padding_9_MAXVALUE) ; }
+			get { return (__bitfield4 >> padding_9_SHIFT) & padding_9_MAXVALUE ; }
 			set { 
 				if( value > padding_9_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-" + padding_9_MAXVALUE + ")" );
 					}
-				__bitfield4 = (__bitfield4 & ~unchecked((uint)(padding_9_MAXVALUE<<padding_9_SHIFT))) | value << padding_9_SHIFT ; 
+				__bitfield4 = (__bitfield4 & ~(padding_9_MAXVALUE<<padding_9_SHIFT)) | value << padding_9_SHIFT ; 
 				}
 		}
 
@@ -534,7 +534,7 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint padding_10
 		{
-			get { return (uint)((__bitfield5 >> 0) & padding_10_MAXVALUE) ; }
+			get { return (__bitfield5 >> 0) & padding_10_MAXVALUE ; }
 			set { 
 				if( value > padding_10_MAXVALUE )
 					{
@@ -547,7 +547,7 @@ namespace PRITETO.WP9_2019.Datastruct
 
 		public uint padding_11
 		{
-			get { return (uint)((__bitfield6 >> 0) & padding_11_MAXVALUE) ; }
+			get { return (__bitfield6 >> 0) & padding_11_MAXVALUE ; }
 			set { 
 				if( value > padding_11_MAXVALUE )
 					{
@@ -559,7 +559,7 @@ namespace PRITETO.WP9_2019.Datastruct
 
 		public uint padding_12
 		{
-			get { return (uint)((__bitfield7 >> 0) & padding_12_MAXVALUE) ; }
+			get { return (__bitfield7 >> 0) & padding_12_MAXVALUE ; }
 			set { 
 				if( value > padding_12_MAXVALUE )
 					{
@@ -571,7 +571,7 @@ namespace PRITETO.WP9_2019.Datastruct
 
 		public uint padding_13
 		{
-			get { return (uint)((__bitfield8 >> 0) & padding_13_MAXVALUE) ; }
+			get { return (__bitfield8 >> 0) & padding_13_MAXVALUE ; }
 			set { 
 				if( value > padding_13_MAXVALUE )
 					{
@@ -583,7 +583,7 @@ namespace PRITETO.WP9_2019.Datastruct
 
 		public uint padding_14
 		{
-			get { return (uint)((__bitfield9 >> 0) & padding_14_MAXVALUE) ; }
+			get { return (__bitfield9 >> 0) & padding_14_MAXVALUE ; }
 			set { 
 				if( value > padding_14_MAXVALUE )
 					{
@@ -595,7 +595,7 @@ namespace PRITETO.WP9_2019.Datastruct
 
 		public uint padding_15
 		{
-			get { return (uint)((__bitfield10 >> 0) & padding_15_MAXVALUE) ; }
+			get { return (__bitfield10 >> 0) & padding_15_MAXVALUE ; }
 			set { 
 				if( value > padding_15_MAXVALUE )
 					{
@@ -611,13 +611,13 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint blood_num
 		{
-			get { return (uint)((__bitfield11 >> 0) & blood_num_MAXVALUE) ; }
+			get { return (__bitfield11 >> 0) & blood_num_MAXVALUE ; }
 			set { 
 				if( value > blood_num_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-65535)" );
 					}
-				__bitfield11 = (__bitfield11 & ~unchecked((uint)(blood_num_MAXVALUE<<0))) | value << 0 ; 
+				__bitfield11 = (__bitfield11 & ~(blood_num_MAXVALUE<<0)) | value << 0 ; 
 				}
 		}
 
@@ -626,13 +626,13 @@ namespace PRITETO.WP9_2019.Datastruct
 		/// </summary>
 		public uint padding_16
 		{
-			get { return (uint)((__bitfield11 >> 16) & padding_16_MAXVALUE) ; }
+			get { return (__bitfield11 >> 16) & padding_16_MAXVALUE ; }
 			set { 
 				if( value > padding_16_MAXVALUE )
 					{
 						throw new System.ArgumentException( "最大値を超えてます(0-65535)" );
 					}
-				__bitfield11 = (__bitfield11 & ~unchecked((uint)(padding_16_MAXVALUE<<16))) | value << 16 ; 
+				__bitfield11 = (__bitfield11 & ~(padding_16_MAXVALUE<<16)) | value << 16 ; 
 				}
 		}
 
@@ -645,42 +645,42 @@ namespace PRITETO.WP9_2019.Datastruct
 		public uint [ ] Decode( )
 		{
 			// A fresh uint array is all zeros, so ORing is the same as placing each field.
-			uint[] WORK = new uint[12] ;
-			WORK[0] |= ( uint )( price ) << 0 ;
-			WORK[0] |= ( uint )( tanetsuke_sire ) << 10 ;
-			WORK[0] |= ( uint )( padding_1 ) << 21 ;
-			WORK[0] |= ( uint )( fuda_color ) << 28 ;
-			WORK[0] |= ( uint )( padding_2 ) << 31 ;
-			WORK[1] |= ( uint )( career_years ) << 0 ;
-			WORK[1] |= ( uint )( keiyou_years ) << 5 ;
-			WORK[1] |= ( uint )( career_count ) << 10 ;
-			WORK[1] |= ( uint )( status ) << 14 ;
-			WORK[1] |= ( uint )( intai ) << 16 ;
-			WORK[1] |= ( uint )( padding_4 ) << 17 ;
-			WORK[1] |= ( uint )( g1_win_count ) << 18 ;
-			WORK[1] |= ( uint )( age ) << 26 ;
-			WORK[1] |= ( uint )( padding_5 ) << 31 ;
-			WORK[2] |= ( uint )( abl_num ) << 0 ;
-			WORK[2] |= ( uint )( padding_6 ) << 15 ;
-			WORK[2] |= ( uint )( mark ) << 26 ;
-			WORK[2] |= ( uint )( spring_flg ) << 29 ;
-			WORK[2] |= ( uint )( padding_20 ) << 30 ;
-			WORK[3] |= ( uint )( kachikura ) << 0 ;
-			WORK[3] |= ( uint )( record_len ) << 12 ;
-			WORK[3] |= ( uint )( record_win ) << 20 ;
-			WORK[3] |= ( uint )( padding_7 ) << 28 ;
-			WORK[4] |= ( uint )( shizitsu_num ) << 0 ;
-			WORK[4] |= ( uint )( preg_shizitsu_num ) << 15 ;
-			WORK[4] |= ( uint )( padding_9 ) << 30 ;
-			WORK[5] |= ( uint )( padding_10 ) << 0 ;
-			WORK[6] |= ( uint )( padding_11 ) << 0 ;
-			WORK[7] |= ( uint )( padding_12 ) << 0 ;
-			WORK[8] |= ( uint )( padding_13 ) << 0 ;
-			WORK[9] |= ( uint )( padding_14 ) << 0 ;
-			WORK[10] |= ( uint )( padding_15 ) << 0 ;
-			WORK[11] |= ( uint )( blood_num ) << 0 ;
-			WORK[11] |= ( uint )( padding_16 ) << 16 ;
-			return WORK ;
+			uint[] result = new uint[12] ;
+			result[0] |= price << 0 ;
+			result[0] |= tanetsuke_sire << 10 ;
+			result[0] |= padding_1 << 21 ;
+			result[0] |= fuda_color << 28 ;
+			result[0] |= padding_2 << 31 ;
+			result[1] |= career_years << 0 ;
+			result[1] |= keiyou_years << 5 ;
+			result[1] |= career_count << 10 ;
+			result[1] |= status << 14 ;
+			result[1] |= intai << 16 ;
+			result[1] |= padding_4 << 17 ;
+			result[1] |= g1_win_count << 18 ;
+			result[1] |= age << 26 ;
+			result[1] |= padding_5 << 31 ;
+			result[2] |= abl_num << 0 ;
+			result[2] |= padding_6 << 15 ;
+			result[2] |= mark << 26 ;
+			result[2] |= spring_flg << 29 ;
+			result[2] |= padding_20 << 30 ;
+			result[3] |= kachikura << 0 ;
+			result[3] |= record_len << 12 ;
+			result[3] |= record_win << 20 ;
+			result[3] |= padding_7 << 28 ;
+			result[4] |= shizitsu_num << 0 ;
+			result[4] |= preg_shizitsu_num << 15 ;
+			result[4] |= padding_9 << 30 ;
+			result[5] |= padding_10 << 0 ;
+			result[6] |= padding_11 << 0 ;
+			result[7] |= padding_12 << 0 ;
+			result[8] |= padding_13 << 0 ;
+			result[9] |= padding_14 << 0 ;
+			result[10] |= padding_15 << 0 ;
+			result[11] |= blood_num << 0 ;
+			result[11] |= padding_16 << 16 ;
+			return result ;
 		}
 
 		/// <summary>

@@ -229,7 +229,7 @@ public uint mare_num_1
         {
             throw new ArgumentException("最大値を超えてます(0-4294967295)");
         }
-        __bitfield0 = (uint)value;
+        __bitfield0 = value;
     }
 }
 
@@ -248,7 +248,7 @@ public uint mare_num_2
         {
             throw new ArgumentException("最大値を超えてます(0-4294967295)");
         }
-        __bitfield1 = (uint)value;
+        __bitfield1 = value;
     }
 }
 
@@ -267,7 +267,7 @@ public uint mare_line_num
         {
             throw new ArgumentException("最大値を超えてます(0-4294967295)");
         }
-        __bitfield2 = (uint)value;
+        __bitfield2 = value;
     }
 }
 
@@ -424,7 +424,7 @@ public uint name_1
         {
             throw new ArgumentException("最大値を超えてます(0-4294967295)");
         }
-        __bitfield4 = (uint)value;
+        __bitfield4 = value;
     }
 }
 
@@ -443,7 +443,7 @@ public uint name_2
         {
             throw new ArgumentException("最大値を超えてます(0-4294967295)");
         }
-        __bitfield5 = (uint)value;
+        __bitfield5 = value;
     }
 }
 
@@ -462,7 +462,7 @@ public uint name_3
         {
             throw new ArgumentException("最大値を超えてます(0-4294967295)");
         }
-        __bitfield6 = (uint)value;
+        __bitfield6 = value;
     }
 }
 
@@ -481,7 +481,7 @@ public uint name_4
         {
             throw new ArgumentException("最大値を超えてます(0-4294967295)");
         }
-        __bitfield7 = (uint)value;
+        __bitfield7 = value;
     }
 }
 
@@ -500,7 +500,7 @@ public uint name_5
         {
             throw new ArgumentException("最大値を超えてます(0-4294967295)");
         }
-        __bitfield8 = (uint)value;
+        __bitfield8 = value;
     }
 }
 
@@ -519,7 +519,7 @@ public uint name_6
         {
             throw new ArgumentException("最大値を超えてます(0-4294967295)");
         }
-        __bitfield9 = (uint)value;
+        __bitfield9 = value;
     }
 }
 
@@ -538,7 +538,7 @@ public uint name_7
         {
             throw new ArgumentException("最大値を超えてます(0-4294967295)");
         }
-        __bitfield10 = (uint)value;
+        __bitfield10 = value;
     }
 }
 
@@ -557,7 +557,7 @@ public uint name_8
         {
             throw new ArgumentException("最大値を超えてます(0-4294967295)");
         }
-        __bitfield11 = (uint)value;
+        __bitfield11 = value;
     }
 }
 
@@ -576,7 +576,7 @@ public uint name_9
         {
             throw new ArgumentException("最大値を超えてます(0-4294967295)");
         }
-        __bitfield12 = (uint)value;
+        __bitfield12 = value;
     }
 }
 
@@ -595,7 +595,7 @@ public uint name_10
         {
             throw new ArgumentException("最大値を超えてます(0-4294967295)");
         }
-        __bitfield13 = (uint)value;
+        __bitfield13 = value;
     }
 }
 
@@ -614,7 +614,7 @@ public uint name_11
         {
             throw new ArgumentException("最大値を超えてます(0-4294967295)");
         }
-        __bitfield14 = (uint)value;
+        __bitfield14 = value;
     }
 }
 
@@ -633,7 +633,7 @@ public uint name_12
         {
             throw new ArgumentException("最大値を超えてます(0-4294967295)");
         }
-        __bitfield15 = (uint)value;
+        __bitfield15 = value;
     }
 }
 
@@ -693,7 +693,7 @@ public uint padding_170
         {
             throw new ArgumentException("最大値を超えてます(0-4294967295)");
         }
-        __bitfield17 = (uint)value;
+        __bitfield17 = value;
     }
 }
 

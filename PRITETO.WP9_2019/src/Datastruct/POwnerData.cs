@@ -44,7 +44,7 @@ public struct POwnerData : DatastructInterface{
 	/// and are cut off by the mask.
 	/// </summary>
 	public uint record_win_g1{
-		get{ return (uint)(( __bitfield0 >> record_win_g1_SHIFT ) & record_win_g1_MAXVALUE); }
+		get{ return ( __bitfield0 >> record_win_g1_SHIFT ) & record_win_g1_MAXVALUE; }
 		set{
 			// A value above the maximum throws ArgumentException before the word is touched, so a
 			// rejected write leaves every field unchanged and nothing is silently truncated. The
@@ -66,7 +66,7 @@ public struct POwnerData : DatastructInterface{
 	public uint meisei{
 		// Shifting right by 14 discards record_win_g1 before the mask is applied. For the word
 		// 81923, 81923 >> 14 = 5, and 5 & 262143 = 5.
-		get{ return (uint)(( __bitfield0 >> meisei_SHIFT ) & meisei_MAXVALUE); }
+		get{ return ( __bitfield0 >> meisei_SHIFT ) & meisei_MAXVALUE; }
 		set{
 			if( value > meisei_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + meisei_MAXVALUE + ")" ); }
 			// When record_win_g1 = 3 is already stored, writing meisei = 5 computes (3 &
@@ -93,7 +93,7 @@ public struct POwnerData : DatastructInterface{
 	/// whatever its bits hold survives a round trip through an array.
 	/// </summary>
 	public uint padding_1_0{
-		get{ return (uint)(( __bitfield1 >> padding_1_0_SHIFT ) & padding_1_0_MAXVALUE); }
+		get{ return ( __bitfield1 >> padding_1_0_SHIFT ) & padding_1_0_MAXVALUE; }
 		set{
 			if( value > padding_1_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_1_0_MAXVALUE + ")" ); }
 			__bitfield1 = ( __bitfield1 & ~( padding_1_0_MAXVALUE << padding_1_0_SHIFT ) ) | ( value << padding_1_0_SHIFT );
@@ -109,7 +109,7 @@ public struct POwnerData : DatastructInterface{
 	public uint face_num{
 		// If face_num is 100 and the other fields are zero, the word is 100 << 16 = 6553600, and
 		// the getter returns 6553600 >> 16 & 2047 = 100.
-		get{ return (uint)(( __bitfield1 >> face_num_SHIFT ) & face_num_MAXVALUE); }
+		get{ return ( __bitfield1 >> face_num_SHIFT ) & face_num_MAXVALUE; }
 		set{
 			if( value > face_num_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + face_num_MAXVALUE + ")" ); }
 			// Clearing with ~(2047 << 16) leaves padding_1_0 in the low half and sleeve_pattern in
@@ -130,7 +130,7 @@ public struct POwnerData : DatastructInterface{
 	public uint sleeve_pattern{
 		// After >> 27, uint arithmetic brings in zeros from the left, so only the five field bits
 		// are left before the mask is applied.
-		get{ return (uint)(( __bitfield1 >> sleeve_pattern_SHIFT ) & sleeve_pattern_MAXVALUE); }
+		get{ return ( __bitfield1 >> sleeve_pattern_SHIFT ) & sleeve_pattern_MAXVALUE; }
 		set{
 			if( value > sleeve_pattern_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + sleeve_pattern_MAXVALUE + ")" ); }
 			__bitfield1 = ( __bitfield1 & ~( sleeve_pattern_MAXVALUE << sleeve_pattern_SHIFT ) ) | ( value << sleeve_pattern_SHIFT );
@@ -149,7 +149,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(8)]private uint __bitfield2;
 	public uint record_win{
-		get{ return (uint)(( __bitfield2 >> record_win_SHIFT ) & record_win_MAXVALUE); }
+		get{ return ( __bitfield2 >> record_win_SHIFT ) & record_win_MAXVALUE; }
 		set{
 			if( value > record_win_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + record_win_MAXVALUE + ")" ); }
 			// With shift 0 the mask ~131071 keeps bits 17 to 31, so the overseas count and
@@ -168,7 +168,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	private const int record_win_g1_overseas_SHIFT = 17;
 	public uint record_win_g1_overseas{
-		get{ return (uint)(( __bitfield2 >> record_win_g1_overseas_SHIFT ) & record_win_g1_overseas_MAXVALUE); }
+		get{ return ( __bitfield2 >> record_win_g1_overseas_SHIFT ) & record_win_g1_overseas_MAXVALUE; }
 		set{
 			if( value > record_win_g1_overseas_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + record_win_g1_overseas_MAXVALUE + ")" ); }
 			// Writing 2 here adds 2 << 17 = 262144 to the cleared word. A word whose record_win is
@@ -185,7 +185,7 @@ public struct POwnerData : DatastructInterface{
 	public uint padding_20{
 		// Because the word is a uint, >> 31 is a logical shift, so reading the top bit returns 0
 		// or 1 and never a sign-extended value.
-		get{ return (uint)(( __bitfield2 >> padding_20_SHIFT ) & padding_20_MAXVALUE); }
+		get{ return ( __bitfield2 >> padding_20_SHIFT ) & padding_20_MAXVALUE; }
 		set{
 			if( value > padding_20_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_20_MAXVALUE + ")" ); }
 			// 1 << 31 is 2147483648, so setting this bit adds that amount to the word without
@@ -206,7 +206,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(12)]private uint __bitfield3;
 	public uint syoukin{
-		get{ return (uint)(( __bitfield3 >> syoukin_SHIFT ) & syoukin_MAXVALUE); }
+		get{ return ( __bitfield3 >> syoukin_SHIFT ) & syoukin_MAXVALUE; }
 		set{
 			if( value > syoukin_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + syoukin_MAXVALUE + ")" ); }
 			// At shift 0 the clearing mask ~16777215 is 0xFF000000, which keeps the four 2-bit
@@ -225,7 +225,7 @@ public struct POwnerData : DatastructInterface{
 		// kanmuri_name1 occupies bits 24 and 25. A top byte of 0b10_01_11_10 (= 0x9E) reads as
 		// kanmuri_name1 = 2 (bits 24 and 25 are 10), kanmuri_name2 = 3, kanmuri_split = 1 and
 		// owner_scale = 2.
-		get{ return (uint)(( __bitfield3 >> kanmuri_name1_SHIFT ) & kanmuri_name1_MAXVALUE); }
+		get{ return ( __bitfield3 >> kanmuri_name1_SHIFT ) & kanmuri_name1_MAXVALUE; }
 		set{
 			if( value > kanmuri_name1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + kanmuri_name1_MAXVALUE + ")" ); }
 			__bitfield3 = ( __bitfield3 & ~( kanmuri_name1_MAXVALUE << kanmuri_name1_SHIFT ) ) | ( value << kanmuri_name1_SHIFT );
@@ -238,7 +238,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	private const int kanmuri_name2_SHIFT = 26;
 	public uint kanmuri_name2{
-		get{ return (uint)(( __bitfield3 >> kanmuri_name2_SHIFT ) & kanmuri_name2_MAXVALUE); }
+		get{ return ( __bitfield3 >> kanmuri_name2_SHIFT ) & kanmuri_name2_MAXVALUE; }
 		set{
 			if( value > kanmuri_name2_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + kanmuri_name2_MAXVALUE + ")" ); }
 			__bitfield3 = ( __bitfield3 & ~( kanmuri_name2_MAXVALUE << kanmuri_name2_SHIFT ) ) | ( value << kanmuri_name2_SHIFT );
@@ -251,7 +251,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	private const int kanmuri_split_SHIFT = 28;
 	public uint kanmuri_split{
-		get{ return (uint)(( __bitfield3 >> kanmuri_split_SHIFT ) & kanmuri_split_MAXVALUE); }
+		get{ return ( __bitfield3 >> kanmuri_split_SHIFT ) & kanmuri_split_MAXVALUE; }
 		set{
 			if( value > kanmuri_split_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + kanmuri_split_MAXVALUE + ")" ); }
 			__bitfield3 = ( __bitfield3 & ~( kanmuri_split_MAXVALUE << kanmuri_split_SHIFT ) ) | ( value << kanmuri_split_SHIFT );
@@ -264,7 +264,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	private const int owner_scale_SHIFT = 30;
 	public uint owner_scale{
-		get{ return (uint)(( __bitfield3 >> owner_scale_SHIFT ) & owner_scale_MAXVALUE); }
+		get{ return ( __bitfield3 >> owner_scale_SHIFT ) & owner_scale_MAXVALUE; }
 		set{
 			if( value > owner_scale_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + owner_scale_MAXVALUE + ")" ); }
 			// With syoukin = 1000000, writing owner_scale = 2 gives 1000000 | (2 << 30) = 1000000
@@ -284,7 +284,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(16)]private uint __bitfield4;
 	public uint padding_4_0{
-		get{ return (uint)(( __bitfield4 >> padding_4_0_SHIFT ) & padding_4_0_MAXVALUE); }
+		get{ return ( __bitfield4 >> padding_4_0_SHIFT ) & padding_4_0_MAXVALUE; }
 		set{
 			if( value > padding_4_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_4_0_MAXVALUE + ")" ); }
 			__bitfield4 = ( __bitfield4 & ~( padding_4_0_MAXVALUE << padding_4_0_SHIFT ) ) | ( value << padding_4_0_SHIFT );
@@ -298,7 +298,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint friendship_MAXVALUE = 127;
 	private const int friendship_SHIFT = 24;
 	public uint friendship{
-		get{ return (uint)(( __bitfield4 >> friendship_SHIFT ) & friendship_MAXVALUE); }
+		get{ return ( __bitfield4 >> friendship_SHIFT ) & friendship_MAXVALUE; }
 		set{
 			if( value > friendship_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + friendship_MAXVALUE + ")" ); }
 			// Writing 100 puts 100 << 24 = 1677721600 into bits 24 to 30. The clearing mask ~(127
@@ -313,7 +313,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint gender_MAXVALUE = 1;
 	private const int gender_SHIFT = 31;
 	public uint gender{
-		get{ return (uint)(( __bitfield4 >> gender_SHIFT ) & gender_MAXVALUE); }
+		get{ return ( __bitfield4 >> gender_SHIFT ) & gender_MAXVALUE; }
 		set{
 			if( value > gender_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + gender_MAXVALUE + ")" ); }
 			// Writing 1 sets bit 31, which adds 2147483648 to the word. Writing 0 clears only that
@@ -334,7 +334,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(20)]private uint __bitfield5;
 	public uint trainer1_num{
-		get{ return (uint)(( __bitfield5 >> trainer1_num_SHIFT ) & trainer1_num_MAXVALUE); }
+		get{ return ( __bitfield5 >> trainer1_num_SHIFT ) & trainer1_num_MAXVALUE; }
 		set{
 			if( value > trainer1_num_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + trainer1_num_MAXVALUE + ")" ); }
 			__bitfield5 = ( __bitfield5 & ~( trainer1_num_MAXVALUE << trainer1_num_SHIFT ) ) | ( value << trainer1_num_SHIFT );
@@ -346,7 +346,7 @@ public struct POwnerData : DatastructInterface{
 	public uint trainer2_num{
 		// For a word of 7168 + 5 = 7173, this getter returns 7173 >> 10 & 1023 = 7 and
 		// trainer1_num returns 7173 & 1023 = 5.
-		get{ return (uint)(( __bitfield5 >> trainer2_num_SHIFT ) & trainer2_num_MAXVALUE); }
+		get{ return ( __bitfield5 >> trainer2_num_SHIFT ) & trainer2_num_MAXVALUE; }
 		set{
 			if( value > trainer2_num_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + trainer2_num_MAXVALUE + ")" ); }
 			// Writing 7 first clears bits 10 to 19 with ~(1023 << 10) and then ORs in 7 << 10 =
@@ -362,7 +362,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	private const int current_win_SHIFT = 20;
 	public uint current_win{
-		get{ return (uint)(( __bitfield5 >> current_win_SHIFT ) & current_win_MAXVALUE); }
+		get{ return ( __bitfield5 >> current_win_SHIFT ) & current_win_MAXVALUE; }
 		set{
 			if( value > current_win_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + current_win_MAXVALUE + ")" ); }
 			__bitfield5 = ( __bitfield5 & ~( current_win_MAXVALUE << current_win_SHIFT ) ) | ( value << current_win_SHIFT );
@@ -375,7 +375,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_5_0_MAXVALUE = 3;
 	private const int padding_5_0_SHIFT = 30;
 	public uint padding_5_0{
-		get{ return (uint)(( __bitfield5 >> padding_5_0_SHIFT ) & padding_5_0_MAXVALUE); }
+		get{ return ( __bitfield5 >> padding_5_0_SHIFT ) & padding_5_0_MAXVALUE; }
 		set{
 			if( value > padding_5_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_5_0_MAXVALUE + ")" ); }
 			__bitfield5 = ( __bitfield5 & ~( padding_5_0_MAXVALUE << padding_5_0_SHIFT ) ) | ( value << padding_5_0_SHIFT );
@@ -393,7 +393,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(24)]private uint __bitfield6;
 	public uint bokuzyou_num{
-		get{ return (uint)(( __bitfield6 >> bokuzyou_num_SHIFT ) & bokuzyou_num_MAXVALUE); }
+		get{ return ( __bitfield6 >> bokuzyou_num_SHIFT ) & bokuzyou_num_MAXVALUE; }
 		set{
 			if( value > bokuzyou_num_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + bokuzyou_num_MAXVALUE + ")" ); }
 			__bitfield6 = ( __bitfield6 & ~( bokuzyou_num_MAXVALUE << bokuzyou_num_SHIFT ) ) | ( value << bokuzyou_num_SHIFT );
@@ -406,7 +406,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_6_0_MAXVALUE = 32767;
 	private const int padding_6_0_SHIFT = 9;
 	public uint padding_6_0{
-		get{ return (uint)(( __bitfield6 >> padding_6_0_SHIFT ) & padding_6_0_MAXVALUE); }
+		get{ return ( __bitfield6 >> padding_6_0_SHIFT ) & padding_6_0_MAXVALUE; }
 		set{
 			if( value > padding_6_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_6_0_MAXVALUE + ")" ); }
 			// The clearing mask ~(32767 << 9) keeps bits 0 to 8 and 24 to 31, so bokuzyou_num and
@@ -421,7 +421,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint chest_pattern_MAXVALUE = 255;
 	private const int chest_pattern_SHIFT = 24;
 	public uint chest_pattern{
-		get{ return (uint)(( __bitfield6 >> chest_pattern_SHIFT ) & chest_pattern_MAXVALUE); }
+		get{ return ( __bitfield6 >> chest_pattern_SHIFT ) & chest_pattern_MAXVALUE; }
 		set{
 			if( value > chest_pattern_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + chest_pattern_MAXVALUE + ")" ); }
 			// Writing 200 puts 200 << 24 = 3355443200 into the top byte of the word.
@@ -439,7 +439,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(28)]private uint __bitfield7;	// 同期ずれ
 	public uint padding_70{
-		get{ return (uint)(__bitfield7 & padding_70_MAXVALUE); }
+		get{ return __bitfield7 & padding_70_MAXVALUE; }
 		set{
 			if( value > padding_70_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_70_MAXVALUE + ")" ); }
 			// A full-width field needs no shift or clearing mask, so the setter replaces the whole
@@ -459,7 +459,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(32)]private uint __bitfield8;
 	public uint body_pattern{
-		get{ return (uint)(( __bitfield8 >> body_pattern_SHIFT ) & body_pattern_MAXVALUE); }
+		get{ return ( __bitfield8 >> body_pattern_SHIFT ) & body_pattern_MAXVALUE; }
 		set{
 			if( value > body_pattern_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + body_pattern_MAXVALUE + ")" ); }
 			__bitfield8 = ( __bitfield8 & ~( body_pattern_MAXVALUE << body_pattern_SHIFT ) ) | ( value << body_pattern_SHIFT );
@@ -471,7 +471,7 @@ public struct POwnerData : DatastructInterface{
 	public uint sleeve_color{
 		// With body_pattern = 2 and sleeve_color = 3, the low byte is 2 | 3 << 4 = 50. This getter
 		// returns 50 >> 4 & 15 = 3.
-		get{ return (uint)(( __bitfield8 >> sleeve_color_SHIFT ) & sleeve_color_MAXVALUE); }
+		get{ return ( __bitfield8 >> sleeve_color_SHIFT ) & sleeve_color_MAXVALUE; }
 		set{
 			if( value > sleeve_color_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + sleeve_color_MAXVALUE + ")" ); }
 			__bitfield8 = ( __bitfield8 & ~( sleeve_color_MAXVALUE << sleeve_color_SHIFT ) ) | ( value << sleeve_color_SHIFT );
@@ -483,7 +483,7 @@ public struct POwnerData : DatastructInterface{
 	public uint body_backgroundcolor{
 		// Shift 8 places this field in bits 8 to 11. Adding 9 here contributes 9 << 8 = 2304 to
 		// the word.
-		get{ return (uint)(( __bitfield8 >> body_backgroundcolor_SHIFT ) & body_backgroundcolor_MAXVALUE); }
+		get{ return ( __bitfield8 >> body_backgroundcolor_SHIFT ) & body_backgroundcolor_MAXVALUE; }
 		set{
 			if( value > body_backgroundcolor_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + body_backgroundcolor_MAXVALUE + ")" ); }
 			__bitfield8 = ( __bitfield8 & ~( body_backgroundcolor_MAXVALUE << body_backgroundcolor_SHIFT ) ) | ( value << body_backgroundcolor_SHIFT );
@@ -496,7 +496,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	private const int sleeve_backgroundcolor_SHIFT = 12;
 	public uint sleeve_backgroundcolor{
-		get{ return (uint)(( __bitfield8 >> sleeve_backgroundcolor_SHIFT ) & sleeve_backgroundcolor_MAXVALUE); }
+		get{ return ( __bitfield8 >> sleeve_backgroundcolor_SHIFT ) & sleeve_backgroundcolor_MAXVALUE; }
 		set{
 			if( value > sleeve_backgroundcolor_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + sleeve_backgroundcolor_MAXVALUE + ")" ); }
 			__bitfield8 = ( __bitfield8 & ~( sleeve_backgroundcolor_MAXVALUE << sleeve_backgroundcolor_SHIFT ) ) | ( value << sleeve_backgroundcolor_SHIFT );
@@ -509,7 +509,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint kanmuri_name1_num_MAXVALUE = 65535;
 	private const int kanmuri_name1_num_SHIFT = 16;
 	public uint kanmuri_name1_num{
-		get{ return (uint)(( __bitfield8 >> kanmuri_name1_num_SHIFT ) & kanmuri_name1_num_MAXVALUE); }
+		get{ return ( __bitfield8 >> kanmuri_name1_num_SHIFT ) & kanmuri_name1_num_MAXVALUE; }
 		set{
 			if( value > kanmuri_name1_num_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + kanmuri_name1_num_MAXVALUE + ")" ); }
 			// The clearing mask ~(65535 << 16) is 0x0000FFFF, so the four 4-bit fields in the low
@@ -530,7 +530,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(36)]private uint __bitfield9;
 	public uint kanmuri_name2_num{
-		get{ return (uint)(( __bitfield9 >> kanmuri_name2_num_SHIFT ) & kanmuri_name2_num_MAXVALUE); }
+		get{ return ( __bitfield9 >> kanmuri_name2_num_SHIFT ) & kanmuri_name2_num_MAXVALUE; }
 		set{
 			if( value > kanmuri_name2_num_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + kanmuri_name2_num_MAXVALUE + ")" ); }
 			__bitfield9 = ( __bitfield9 & ~( kanmuri_name2_num_MAXVALUE << kanmuri_name2_num_SHIFT ) ) | ( value << kanmuri_name2_num_SHIFT );
@@ -544,7 +544,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint family_name1_0_MAXVALUE = 255;
 	private const int family_name1_0_SHIFT = 16;
 	public uint family_name1_0{
-		get{ return (uint)(( __bitfield9 >> family_name1_0_SHIFT ) & family_name1_0_MAXVALUE); }
+		get{ return ( __bitfield9 >> family_name1_0_SHIFT ) & family_name1_0_MAXVALUE; }
 		set{
 			if( value > family_name1_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name1_0_MAXVALUE + ")" ); }
 			__bitfield9 = ( __bitfield9 & ~( family_name1_0_MAXVALUE << family_name1_0_SHIFT ) ) | ( value << family_name1_0_SHIFT );
@@ -554,7 +554,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint family_name1_1_MAXVALUE = 255;
 	private const int family_name1_1_SHIFT = 24;
 	public uint family_name1_1{
-		get{ return (uint)(( __bitfield9 >> family_name1_1_SHIFT ) & family_name1_1_MAXVALUE); }
+		get{ return ( __bitfield9 >> family_name1_1_SHIFT ) & family_name1_1_MAXVALUE; }
 		set{
 			if( value > family_name1_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name1_1_MAXVALUE + ")" ); }
 			// family_name1_1 takes the top byte of word 9, right after family_name1_0 in bits 16
@@ -571,7 +571,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(40)]private uint __bitfield10;
 	public uint family_name2_0{
-		get{ return (uint)(( __bitfield10 >> family_name2_0_SHIFT ) & family_name2_0_MAXVALUE); }
+		get{ return ( __bitfield10 >> family_name2_0_SHIFT ) & family_name2_0_MAXVALUE; }
 		set{
 			if( value > family_name2_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name2_0_MAXVALUE + ")" ); }
 			__bitfield10 = ( __bitfield10 & ~( family_name2_0_MAXVALUE << family_name2_0_SHIFT ) ) | ( value << family_name2_0_SHIFT );
@@ -586,7 +586,7 @@ public struct POwnerData : DatastructInterface{
 	/// halves.
 	/// </summary>
 	public uint family_name2_1{
-		get{ return (uint)(( __bitfield10 >> family_name2_1_SHIFT ) & family_name2_1_MAXVALUE); }
+		get{ return ( __bitfield10 >> family_name2_1_SHIFT ) & family_name2_1_MAXVALUE; }
 		set{
 			if( value > family_name2_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name2_1_MAXVALUE + ")" ); }
 			__bitfield10 = ( __bitfield10 & ~( family_name2_1_MAXVALUE << family_name2_1_SHIFT ) ) | ( value << family_name2_1_SHIFT );
@@ -596,7 +596,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint family_name3_0_MAXVALUE = 255;
 	private const int family_name3_0_SHIFT = 16;
 	public uint family_name3_0{
-		get{ return (uint)(( __bitfield10 >> family_name3_0_SHIFT ) & family_name3_0_MAXVALUE); }
+		get{ return ( __bitfield10 >> family_name3_0_SHIFT ) & family_name3_0_MAXVALUE; }
 		set{
 			if( value > family_name3_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name3_0_MAXVALUE + ")" ); }
 			__bitfield10 = ( __bitfield10 & ~( family_name3_0_MAXVALUE << family_name3_0_SHIFT ) ) | ( value << family_name3_0_SHIFT );
@@ -606,7 +606,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint family_name3_1_MAXVALUE = 255;
 	private const int family_name3_1_SHIFT = 24;
 	public uint family_name3_1{
-		get{ return (uint)(( __bitfield10 >> family_name3_1_SHIFT ) & family_name3_1_MAXVALUE); }
+		get{ return ( __bitfield10 >> family_name3_1_SHIFT ) & family_name3_1_MAXVALUE; }
 		set{
 			if( value > family_name3_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name3_1_MAXVALUE + ")" ); }
 			__bitfield10 = ( __bitfield10 & ~( family_name3_1_MAXVALUE << family_name3_1_SHIFT ) ) | ( value << family_name3_1_SHIFT );
@@ -620,7 +620,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(44)]private uint __bitfield11;
 	public uint family_name4_0{
-		get{ return (uint)(( __bitfield11 >> family_name4_0_SHIFT ) & family_name4_0_MAXVALUE); }
+		get{ return ( __bitfield11 >> family_name4_0_SHIFT ) & family_name4_0_MAXVALUE; }
 		set{
 			if( value > family_name4_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name4_0_MAXVALUE + ")" ); }
 			__bitfield11 = ( __bitfield11 & ~( family_name4_0_MAXVALUE << family_name4_0_SHIFT ) ) | ( value << family_name4_0_SHIFT );
@@ -630,7 +630,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint family_name4_1_MAXVALUE = 255;
 	private const int family_name4_1_SHIFT = 8;
 	public uint family_name4_1{
-		get{ return (uint)(( __bitfield11 >> family_name4_1_SHIFT ) & family_name4_1_MAXVALUE); }
+		get{ return ( __bitfield11 >> family_name4_1_SHIFT ) & family_name4_1_MAXVALUE; }
 		set{
 			if( value > family_name4_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name4_1_MAXVALUE + ")" ); }
 			__bitfield11 = ( __bitfield11 & ~( family_name4_1_MAXVALUE << family_name4_1_SHIFT ) ) | ( value << family_name4_1_SHIFT );
@@ -640,7 +640,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint family_name5_0_MAXVALUE = 255;
 	private const int family_name5_0_SHIFT = 16;
 	public uint family_name5_0{
-		get{ return (uint)(( __bitfield11 >> family_name5_0_SHIFT ) & family_name5_0_MAXVALUE); }
+		get{ return ( __bitfield11 >> family_name5_0_SHIFT ) & family_name5_0_MAXVALUE; }
 		set{
 			if( value > family_name5_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name5_0_MAXVALUE + ")" ); }
 			__bitfield11 = ( __bitfield11 & ~( family_name5_0_MAXVALUE << family_name5_0_SHIFT ) ) | ( value << family_name5_0_SHIFT );
@@ -650,7 +650,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint family_name5_1_MAXVALUE = 255;
 	private const int family_name5_1_SHIFT = 24;
 	public uint family_name5_1{
-		get{ return (uint)(( __bitfield11 >> family_name5_1_SHIFT ) & family_name5_1_MAXVALUE); }
+		get{ return ( __bitfield11 >> family_name5_1_SHIFT ) & family_name5_1_MAXVALUE; }
 		set{
 			if( value > family_name5_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name5_1_MAXVALUE + ")" ); }
 			__bitfield11 = ( __bitfield11 & ~( family_name5_1_MAXVALUE << family_name5_1_SHIFT ) ) | ( value << family_name5_1_SHIFT );
@@ -666,7 +666,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(48)]private uint __bitfield12;
 	public uint family_name6_0{
-		get{ return (uint)(( __bitfield12 >> family_name6_0_SHIFT ) & family_name6_0_MAXVALUE); }
+		get{ return ( __bitfield12 >> family_name6_0_SHIFT ) & family_name6_0_MAXVALUE; }
 		set{
 			if( value > family_name6_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name6_0_MAXVALUE + ")" ); }
 			__bitfield12 = ( __bitfield12 & ~( family_name6_0_MAXVALUE << family_name6_0_SHIFT ) ) | ( value << family_name6_0_SHIFT );
@@ -676,7 +676,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint family_name6_1_MAXVALUE = 255;
 	private const int family_name6_1_SHIFT = 8;
 	public uint family_name6_1{
-		get{ return (uint)(( __bitfield12 >> family_name6_1_SHIFT ) & family_name6_1_MAXVALUE); }
+		get{ return ( __bitfield12 >> family_name6_1_SHIFT ) & family_name6_1_MAXVALUE; }
 		set{
 			if( value > family_name6_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + family_name6_1_MAXVALUE + ")" ); }
 			__bitfield12 = ( __bitfield12 & ~( family_name6_1_MAXVALUE << family_name6_1_SHIFT ) ) | ( value << family_name6_1_SHIFT );
@@ -688,7 +688,7 @@ public struct POwnerData : DatastructInterface{
 	public uint padding_11_0{
 		// A padding byte in the middle of word 12. Its getter and setter work like those of the
 		// name bytes around it.
-		get{ return (uint)(( __bitfield12 >> padding_11_0_SHIFT ) & padding_11_0_MAXVALUE); }
+		get{ return ( __bitfield12 >> padding_11_0_SHIFT ) & padding_11_0_MAXVALUE; }
 		set{
 			if( value > padding_11_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_11_0_MAXVALUE + ")" ); }
 			__bitfield12 = ( __bitfield12 & ~( padding_11_0_MAXVALUE << padding_11_0_SHIFT ) ) | ( value << padding_11_0_SHIFT );
@@ -702,7 +702,7 @@ public struct POwnerData : DatastructInterface{
 	/// is the bottom byte of word 13, so writing both halves changes two different backing words.
 	/// </summary>
 	public uint given_name1_0{
-		get{ return (uint)(( __bitfield12 >> given_name1_0_SHIFT ) & given_name1_0_MAXVALUE); }
+		get{ return ( __bitfield12 >> given_name1_0_SHIFT ) & given_name1_0_MAXVALUE; }
 		set{
 			if( value > given_name1_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name1_0_MAXVALUE + ")" ); }
 			__bitfield12 = ( __bitfield12 & ~( given_name1_0_MAXVALUE << given_name1_0_SHIFT ) ) | ( value << given_name1_0_SHIFT );
@@ -717,7 +717,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(52)]private uint __bitfield13;
 	public uint given_name1_1{
-		get{ return (uint)(( __bitfield13 >> given_name1_1_SHIFT ) & given_name1_1_MAXVALUE); }
+		get{ return ( __bitfield13 >> given_name1_1_SHIFT ) & given_name1_1_MAXVALUE; }
 		set{
 			if( value > given_name1_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name1_1_MAXVALUE + ")" ); }
 			// At shift 0 the clearing mask ~255 keeps bits 8 to 31, so given_name2 and
@@ -729,7 +729,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint given_name2_0_MAXVALUE = 255;
 	private const int given_name2_0_SHIFT = 8;
 	public uint given_name2_0{
-		get{ return (uint)(( __bitfield13 >> given_name2_0_SHIFT ) & given_name2_0_MAXVALUE); }
+		get{ return ( __bitfield13 >> given_name2_0_SHIFT ) & given_name2_0_MAXVALUE; }
 		set{
 			if( value > given_name2_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name2_0_MAXVALUE + ")" ); }
 			__bitfield13 = ( __bitfield13 & ~( given_name2_0_MAXVALUE << given_name2_0_SHIFT ) ) | ( value << given_name2_0_SHIFT );
@@ -739,7 +739,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint given_name2_1_MAXVALUE = 255;
 	private const int given_name2_1_SHIFT = 16;
 	public uint given_name2_1{
-		get{ return (uint)(( __bitfield13 >> given_name2_1_SHIFT ) & given_name2_1_MAXVALUE); }
+		get{ return ( __bitfield13 >> given_name2_1_SHIFT ) & given_name2_1_MAXVALUE; }
 		set{
 			if( value > given_name2_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name2_1_MAXVALUE + ")" ); }
 			__bitfield13 = ( __bitfield13 & ~( given_name2_1_MAXVALUE << given_name2_1_SHIFT ) ) | ( value << given_name2_1_SHIFT );
@@ -749,7 +749,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint given_name3_0_MAXVALUE = 255;
 	private const int given_name3_0_SHIFT = 24;
 	public uint given_name3_0{
-		get{ return (uint)(( __bitfield13 >> given_name3_0_SHIFT ) & given_name3_0_MAXVALUE); }
+		get{ return ( __bitfield13 >> given_name3_0_SHIFT ) & given_name3_0_MAXVALUE; }
 		set{
 			if( value > given_name3_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name3_0_MAXVALUE + ")" ); }
 			__bitfield13 = ( __bitfield13 & ~( given_name3_0_MAXVALUE << given_name3_0_SHIFT ) ) | ( value << given_name3_0_SHIFT );
@@ -764,7 +764,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(56)]private uint __bitfield14;
 	public uint given_name3_1{
-		get{ return (uint)(( __bitfield14 >> given_name3_1_SHIFT ) & given_name3_1_MAXVALUE); }
+		get{ return ( __bitfield14 >> given_name3_1_SHIFT ) & given_name3_1_MAXVALUE; }
 		set{
 			if( value > given_name3_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name3_1_MAXVALUE + ")" ); }
 			__bitfield14 = ( __bitfield14 & ~( given_name3_1_MAXVALUE << given_name3_1_SHIFT ) ) | ( value << given_name3_1_SHIFT );
@@ -774,7 +774,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint given_name4_0_MAXVALUE = 255;
 	private const int given_name4_0_SHIFT = 8;
 	public uint given_name4_0{
-		get{ return (uint)(( __bitfield14 >> given_name4_0_SHIFT ) & given_name4_0_MAXVALUE); }
+		get{ return ( __bitfield14 >> given_name4_0_SHIFT ) & given_name4_0_MAXVALUE; }
 		set{
 			if( value > given_name4_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name4_0_MAXVALUE + ")" ); }
 			__bitfield14 = ( __bitfield14 & ~( given_name4_0_MAXVALUE << given_name4_0_SHIFT ) ) | ( value << given_name4_0_SHIFT );
@@ -784,7 +784,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint given_name4_1_MAXVALUE = 255;
 	private const int given_name4_1_SHIFT = 16;
 	public uint given_name4_1{
-		get{ return (uint)(( __bitfield14 >> given_name4_1_SHIFT ) & given_name4_1_MAXVALUE); }
+		get{ return ( __bitfield14 >> given_name4_1_SHIFT ) & given_name4_1_MAXVALUE; }
 		set{
 			if( value > given_name4_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name4_1_MAXVALUE + ")" ); }
 			__bitfield14 = ( __bitfield14 & ~( given_name4_1_MAXVALUE << given_name4_1_SHIFT ) ) | ( value << given_name4_1_SHIFT );
@@ -794,7 +794,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint given_name5_0_MAXVALUE = 255;
 	private const int given_name5_0_SHIFT = 24;
 	public uint given_name5_0{
-		get{ return (uint)(( __bitfield14 >> given_name5_0_SHIFT ) & given_name5_0_MAXVALUE); }
+		get{ return ( __bitfield14 >> given_name5_0_SHIFT ) & given_name5_0_MAXVALUE; }
 		set{
 			if( value > given_name5_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name5_0_MAXVALUE + ")" ); }
 			__bitfield14 = ( __bitfield14 & ~( given_name5_0_MAXVALUE << given_name5_0_SHIFT ) ) | ( value << given_name5_0_SHIFT );
@@ -809,7 +809,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(60)]private uint __bitfield15;
 	public uint given_name5_1{
-		get{ return (uint)(( __bitfield15 >> given_name5_1_SHIFT ) & given_name5_1_MAXVALUE); }
+		get{ return ( __bitfield15 >> given_name5_1_SHIFT ) & given_name5_1_MAXVALUE; }
 		set{
 			if( value > given_name5_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name5_1_MAXVALUE + ")" ); }
 			__bitfield15 = ( __bitfield15 & ~( given_name5_1_MAXVALUE << given_name5_1_SHIFT ) ) | ( value << given_name5_1_SHIFT );
@@ -819,7 +819,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint given_name6_0_MAXVALUE = 255;
 	private const int given_name6_0_SHIFT = 8;
 	public uint given_name6_0{
-		get{ return (uint)(( __bitfield15 >> given_name6_0_SHIFT ) & given_name6_0_MAXVALUE); }
+		get{ return ( __bitfield15 >> given_name6_0_SHIFT ) & given_name6_0_MAXVALUE; }
 		set{
 			if( value > given_name6_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name6_0_MAXVALUE + ")" ); }
 			__bitfield15 = ( __bitfield15 & ~( given_name6_0_MAXVALUE << given_name6_0_SHIFT ) ) | ( value << given_name6_0_SHIFT );
@@ -829,7 +829,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint given_name6_1_MAXVALUE = 255;
 	private const int given_name6_1_SHIFT = 16;
 	public uint given_name6_1{
-		get{ return (uint)(( __bitfield15 >> given_name6_1_SHIFT ) & given_name6_1_MAXVALUE); }
+		get{ return ( __bitfield15 >> given_name6_1_SHIFT ) & given_name6_1_MAXVALUE; }
 		set{
 			if( value > given_name6_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + given_name6_1_MAXVALUE + ")" ); }
 			__bitfield15 = ( __bitfield15 & ~( given_name6_1_MAXVALUE << given_name6_1_SHIFT ) ) | ( value << given_name6_1_SHIFT );
@@ -839,7 +839,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_14_0_MAXVALUE = 255;
 	private const int padding_14_0_SHIFT = 24;
 	public uint padding_14_0{
-		get{ return (uint)(( __bitfield15 >> padding_14_0_SHIFT ) & padding_14_0_MAXVALUE); }
+		get{ return ( __bitfield15 >> padding_14_0_SHIFT ) & padding_14_0_MAXVALUE; }
 		set{
 			if( value > padding_14_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_14_0_MAXVALUE + ")" ); }
 			// padding_14_0 occupies bits 24 to 31. Writing 255 here sets 0xFF000000 and leaves the
@@ -857,7 +857,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(64)]private uint __bitfield16;
 	public uint furigana1{
-		get{ return (uint)(( __bitfield16 >> furigana1_SHIFT ) & furigana1_MAXVALUE); }
+		get{ return ( __bitfield16 >> furigana1_SHIFT ) & furigana1_MAXVALUE; }
 		set{
 			if( value > furigana1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana1_MAXVALUE + ")" ); }
 			// Writing 65 to furigana1 on a word holding 0x0000FF00 clears bits 0 to 7 and gives
@@ -869,7 +869,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint furigana2_MAXVALUE = 255;
 	private const int furigana2_SHIFT = 8;
 	public uint furigana2{
-		get{ return (uint)(( __bitfield16 >> furigana2_SHIFT ) & furigana2_MAXVALUE); }
+		get{ return ( __bitfield16 >> furigana2_SHIFT ) & furigana2_MAXVALUE; }
 		set{
 			if( value > furigana2_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana2_MAXVALUE + ")" ); }
 			__bitfield16 = ( __bitfield16 & ~( furigana2_MAXVALUE << furigana2_SHIFT ) ) | ( value << furigana2_SHIFT );
@@ -879,7 +879,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint furigana3_MAXVALUE = 255;
 	private const int furigana3_SHIFT = 16;
 	public uint furigana3{
-		get{ return (uint)(( __bitfield16 >> furigana3_SHIFT ) & furigana3_MAXVALUE); }
+		get{ return ( __bitfield16 >> furigana3_SHIFT ) & furigana3_MAXVALUE; }
 		set{
 			if( value > furigana3_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana3_MAXVALUE + ")" ); }
 			__bitfield16 = ( __bitfield16 & ~( furigana3_MAXVALUE << furigana3_SHIFT ) ) | ( value << furigana3_SHIFT );
@@ -889,7 +889,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint furigana4_MAXVALUE = 255;
 	private const int furigana4_SHIFT = 24;
 	public uint furigana4{
-		get{ return (uint)(( __bitfield16 >> furigana4_SHIFT ) & furigana4_MAXVALUE); }
+		get{ return ( __bitfield16 >> furigana4_SHIFT ) & furigana4_MAXVALUE; }
 		set{
 			if( value > furigana4_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana4_MAXVALUE + ")" ); }
 			__bitfield16 = ( __bitfield16 & ~( furigana4_MAXVALUE << furigana4_SHIFT ) ) | ( value << furigana4_SHIFT );
@@ -904,7 +904,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(68)]private uint __bitfield17;
 	public uint furigana5{
-		get{ return (uint)(( __bitfield17 >> furigana5_SHIFT ) & furigana5_MAXVALUE); }
+		get{ return ( __bitfield17 >> furigana5_SHIFT ) & furigana5_MAXVALUE; }
 		set{
 			if( value > furigana5_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana5_MAXVALUE + ")" ); }
 			__bitfield17 = ( __bitfield17 & ~( furigana5_MAXVALUE << furigana5_SHIFT ) ) | ( value << furigana5_SHIFT );
@@ -914,7 +914,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint furigana6_MAXVALUE = 255;
 	private const int furigana6_SHIFT = 8;
 	public uint furigana6{
-		get{ return (uint)(( __bitfield17 >> furigana6_SHIFT ) & furigana6_MAXVALUE); }
+		get{ return ( __bitfield17 >> furigana6_SHIFT ) & furigana6_MAXVALUE; }
 		set{
 			if( value > furigana6_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana6_MAXVALUE + ")" ); }
 			__bitfield17 = ( __bitfield17 & ~( furigana6_MAXVALUE << furigana6_SHIFT ) ) | ( value << furigana6_SHIFT );
@@ -924,7 +924,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint furigana7_MAXVALUE = 255;
 	private const int furigana7_SHIFT = 16;
 	public uint furigana7{
-		get{ return (uint)(( __bitfield17 >> furigana7_SHIFT ) & furigana7_MAXVALUE); }
+		get{ return ( __bitfield17 >> furigana7_SHIFT ) & furigana7_MAXVALUE; }
 		set{
 			if( value > furigana7_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana7_MAXVALUE + ")" ); }
 			__bitfield17 = ( __bitfield17 & ~( furigana7_MAXVALUE << furigana7_SHIFT ) ) | ( value << furigana7_SHIFT );
@@ -934,7 +934,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint furigana8_MAXVALUE = 255;
 	private const int furigana8_SHIFT = 24;
 	public uint furigana8{
-		get{ return (uint)(( __bitfield17 >> furigana8_SHIFT ) & furigana8_MAXVALUE); }
+		get{ return ( __bitfield17 >> furigana8_SHIFT ) & furigana8_MAXVALUE; }
 		set{
 			if( value > furigana8_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana8_MAXVALUE + ")" ); }
 			__bitfield17 = ( __bitfield17 & ~( furigana8_MAXVALUE << furigana8_SHIFT ) ) | ( value << furigana8_SHIFT );
@@ -949,7 +949,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(72)]private uint __bitfield18;
 	public uint furigana9{
-		get{ return (uint)(( __bitfield18 >> furigana9_SHIFT ) & furigana9_MAXVALUE); }
+		get{ return ( __bitfield18 >> furigana9_SHIFT ) & furigana9_MAXVALUE; }
 		set{
 			if( value > furigana9_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana9_MAXVALUE + ")" ); }
 			__bitfield18 = ( __bitfield18 & ~( furigana9_MAXVALUE << furigana9_SHIFT ) ) | ( value << furigana9_SHIFT );
@@ -959,7 +959,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint furigana10_MAXVALUE = 255;
 	private const int furigana10_SHIFT = 8;
 	public uint furigana10{
-		get{ return (uint)(( __bitfield18 >> furigana10_SHIFT ) & furigana10_MAXVALUE); }
+		get{ return ( __bitfield18 >> furigana10_SHIFT ) & furigana10_MAXVALUE; }
 		set{
 			if( value > furigana10_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana10_MAXVALUE + ")" ); }
 			__bitfield18 = ( __bitfield18 & ~( furigana10_MAXVALUE << furigana10_SHIFT ) ) | ( value << furigana10_SHIFT );
@@ -969,7 +969,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint furigana11_MAXVALUE = 255;
 	private const int furigana11_SHIFT = 16;
 	public uint furigana11{
-		get{ return (uint)(( __bitfield18 >> furigana11_SHIFT ) & furigana11_MAXVALUE); }
+		get{ return ( __bitfield18 >> furigana11_SHIFT ) & furigana11_MAXVALUE; }
 		set{
 			if( value > furigana11_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana11_MAXVALUE + ")" ); }
 			__bitfield18 = ( __bitfield18 & ~( furigana11_MAXVALUE << furigana11_SHIFT ) ) | ( value << furigana11_SHIFT );
@@ -979,7 +979,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint furigana12_MAXVALUE = 255;
 	private const int furigana12_SHIFT = 24;
 	public uint furigana12{
-		get{ return (uint)(( __bitfield18 >> furigana12_SHIFT ) & furigana12_MAXVALUE); }
+		get{ return ( __bitfield18 >> furigana12_SHIFT ) & furigana12_MAXVALUE; }
 		set{
 			if( value > furigana12_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + furigana12_MAXVALUE + ")" ); }
 			__bitfield18 = ( __bitfield18 & ~( furigana12_MAXVALUE << furigana12_SHIFT ) ) | ( value << furigana12_SHIFT );
@@ -994,7 +994,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(76)]private uint __bitfield19;
 	public uint padding_190_0{
-		get{ return (uint)(( __bitfield19 >> padding_190_0_SHIFT ) & padding_190_0_MAXVALUE); }
+		get{ return ( __bitfield19 >> padding_190_0_SHIFT ) & padding_190_0_MAXVALUE; }
 		set{
 			if( value > padding_190_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_190_0_MAXVALUE + ")" ); }
 			__bitfield19 = ( __bitfield19 & ~( padding_190_0_MAXVALUE << padding_190_0_SHIFT ) ) | ( value << padding_190_0_SHIFT );
@@ -1004,7 +1004,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint club_name1_0_MAXVALUE = 255;
 	private const int club_name1_0_SHIFT = 8;
 	public uint club_name1_0{
-		get{ return (uint)(( __bitfield19 >> club_name1_0_SHIFT ) & club_name1_0_MAXVALUE); }
+		get{ return ( __bitfield19 >> club_name1_0_SHIFT ) & club_name1_0_MAXVALUE; }
 		set{
 			if( value > club_name1_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name1_0_MAXVALUE + ")" ); }
 			// club_name1_0 is at shift 8, not 0, because the padding byte comes first in this
@@ -1016,7 +1016,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint club_name1_1_MAXVALUE = 255;
 	private const int club_name1_1_SHIFT = 16;
 	public uint club_name1_1{
-		get{ return (uint)(( __bitfield19 >> club_name1_1_SHIFT ) & club_name1_1_MAXVALUE); }
+		get{ return ( __bitfield19 >> club_name1_1_SHIFT ) & club_name1_1_MAXVALUE; }
 		set{
 			if( value > club_name1_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name1_1_MAXVALUE + ")" ); }
 			__bitfield19 = ( __bitfield19 & ~( club_name1_1_MAXVALUE << club_name1_1_SHIFT ) ) | ( value << club_name1_1_SHIFT );
@@ -1026,7 +1026,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint club_name2_0_MAXVALUE = 255;
 	private const int club_name2_0_SHIFT = 24;
 	public uint club_name2_0{
-		get{ return (uint)(( __bitfield19 >> club_name2_0_SHIFT ) & club_name2_0_MAXVALUE); }
+		get{ return ( __bitfield19 >> club_name2_0_SHIFT ) & club_name2_0_MAXVALUE; }
 		set{
 			if( value > club_name2_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name2_0_MAXVALUE + ")" ); }
 			__bitfield19 = ( __bitfield19 & ~( club_name2_0_MAXVALUE << club_name2_0_SHIFT ) ) | ( value << club_name2_0_SHIFT );
@@ -1041,7 +1041,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(80)]private uint __bitfield20;
 	public uint club_name2_1{
-		get{ return (uint)(( __bitfield20 >> club_name2_1_SHIFT ) & club_name2_1_MAXVALUE); }
+		get{ return ( __bitfield20 >> club_name2_1_SHIFT ) & club_name2_1_MAXVALUE; }
 		set{
 			if( value > club_name2_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name2_1_MAXVALUE + ")" ); }
 			__bitfield20 = ( __bitfield20 & ~( club_name2_1_MAXVALUE << club_name2_1_SHIFT ) ) | ( value << club_name2_1_SHIFT );
@@ -1051,7 +1051,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint club_name3_0_MAXVALUE = 255;
 	private const int club_name3_0_SHIFT = 8;
 	public uint club_name3_0{
-		get{ return (uint)(( __bitfield20 >> club_name3_0_SHIFT ) & club_name3_0_MAXVALUE); }
+		get{ return ( __bitfield20 >> club_name3_0_SHIFT ) & club_name3_0_MAXVALUE; }
 		set{
 			if( value > club_name3_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name3_0_MAXVALUE + ")" ); }
 			__bitfield20 = ( __bitfield20 & ~( club_name3_0_MAXVALUE << club_name3_0_SHIFT ) ) | ( value << club_name3_0_SHIFT );
@@ -1061,7 +1061,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint club_name3_1_MAXVALUE = 255;
 	private const int club_name3_1_SHIFT = 16;
 	public uint club_name3_1{
-		get{ return (uint)(( __bitfield20 >> club_name3_1_SHIFT ) & club_name3_1_MAXVALUE); }
+		get{ return ( __bitfield20 >> club_name3_1_SHIFT ) & club_name3_1_MAXVALUE; }
 		set{
 			if( value > club_name3_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name3_1_MAXVALUE + ")" ); }
 			__bitfield20 = ( __bitfield20 & ~( club_name3_1_MAXVALUE << club_name3_1_SHIFT ) ) | ( value << club_name3_1_SHIFT );
@@ -1071,7 +1071,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint club_name4_0_MAXVALUE = 255;
 	private const int club_name4_0_SHIFT = 24;
 	public uint club_name4_0{
-		get{ return (uint)(( __bitfield20 >> club_name4_0_SHIFT ) & club_name4_0_MAXVALUE); }
+		get{ return ( __bitfield20 >> club_name4_0_SHIFT ) & club_name4_0_MAXVALUE; }
 		set{
 			if( value > club_name4_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name4_0_MAXVALUE + ")" ); }
 			__bitfield20 = ( __bitfield20 & ~( club_name4_0_MAXVALUE << club_name4_0_SHIFT ) ) | ( value << club_name4_0_SHIFT );
@@ -1085,7 +1085,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(84)]private uint __bitfield21;
 	public uint club_name4_1{
-		get{ return (uint)(( __bitfield21 >> club_name4_1_SHIFT ) & club_name4_1_MAXVALUE); }
+		get{ return ( __bitfield21 >> club_name4_1_SHIFT ) & club_name4_1_MAXVALUE; }
 		set{
 			if( value > club_name4_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name4_1_MAXVALUE + ")" ); }
 			__bitfield21 = ( __bitfield21 & ~( club_name4_1_MAXVALUE << club_name4_1_SHIFT ) ) | ( value << club_name4_1_SHIFT );
@@ -1095,7 +1095,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint club_name5_0_MAXVALUE = 255;
 	private const int club_name5_0_SHIFT = 8;
 	public uint club_name5_0{
-		get{ return (uint)(( __bitfield21 >> club_name5_0_SHIFT ) & club_name5_0_MAXVALUE); }
+		get{ return ( __bitfield21 >> club_name5_0_SHIFT ) & club_name5_0_MAXVALUE; }
 		set{
 			if( value > club_name5_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name5_0_MAXVALUE + ")" ); }
 			__bitfield21 = ( __bitfield21 & ~( club_name5_0_MAXVALUE << club_name5_0_SHIFT ) ) | ( value << club_name5_0_SHIFT );
@@ -1105,7 +1105,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint club_name5_1_MAXVALUE = 255;
 	private const int club_name5_1_SHIFT = 16;
 	public uint club_name5_1{
-		get{ return (uint)(( __bitfield21 >> club_name5_1_SHIFT ) & club_name5_1_MAXVALUE); }
+		get{ return ( __bitfield21 >> club_name5_1_SHIFT ) & club_name5_1_MAXVALUE; }
 		set{
 			if( value > club_name5_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name5_1_MAXVALUE + ")" ); }
 			__bitfield21 = ( __bitfield21 & ~( club_name5_1_MAXVALUE << club_name5_1_SHIFT ) ) | ( value << club_name5_1_SHIFT );
@@ -1115,7 +1115,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint club_name6_0_MAXVALUE = 255;
 	private const int club_name6_0_SHIFT = 24;
 	public uint club_name6_0{
-		get{ return (uint)(( __bitfield21 >> club_name6_0_SHIFT ) & club_name6_0_MAXVALUE); }
+		get{ return ( __bitfield21 >> club_name6_0_SHIFT ) & club_name6_0_MAXVALUE; }
 		set{
 			if( value > club_name6_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name6_0_MAXVALUE + ")" ); }
 			__bitfield21 = ( __bitfield21 & ~( club_name6_0_MAXVALUE << club_name6_0_SHIFT ) ) | ( value << club_name6_0_SHIFT );
@@ -1130,7 +1130,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(88)]private uint __bitfield22;
 	public uint club_name6_1{
-		get{ return (uint)(( __bitfield22 >> club_name6_1_SHIFT ) & club_name6_1_MAXVALUE); }
+		get{ return ( __bitfield22 >> club_name6_1_SHIFT ) & club_name6_1_MAXVALUE; }
 		set{
 			if( value > club_name6_1_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + club_name6_1_MAXVALUE + ")" ); }
 			__bitfield22 = ( __bitfield22 & ~( club_name6_1_MAXVALUE << club_name6_1_SHIFT ) ) | ( value << club_name6_1_SHIFT );
@@ -1144,7 +1144,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_220_0_MAXVALUE = 16777215;
 	private const int padding_220_0_SHIFT = 8;
 	public uint padding_220_0{
-		get{ return (uint)(( __bitfield22 >> padding_220_0_SHIFT ) & padding_220_0_MAXVALUE); }
+		get{ return ( __bitfield22 >> padding_220_0_SHIFT ) & padding_220_0_MAXVALUE; }
 		set{
 			if( value > padding_220_0_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_220_0_MAXVALUE + ")" ); }
 			// The clearing mask ~0xFFFFFF00 keeps only bits 0 to 7, so club_name6_1 is unchanged
@@ -1161,7 +1161,7 @@ public struct POwnerData : DatastructInterface{
 	[FieldOffset(92)]private uint __bitfield23;
 	public uint padding_230{
 		// Masking with uint.MaxValue returns the word exactly as stored.
-		get{ return (uint)(__bitfield23 & padding_230_MAXVALUE); }
+		get{ return __bitfield23 & padding_230_MAXVALUE; }
 		set{
 			if( value > padding_230_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_230_MAXVALUE + ")" ); }
 			// The range check before this line accepts every uint, so the write always happens.
@@ -1171,11 +1171,11 @@ public struct POwnerData : DatastructInterface{
 
 	public const uint padding_240_MAXVALUE = 4294967295;
 	/// <summary>
-	/// Word 24, at offset 96 = 4 × 24, matches tmp[24] in Decode and data[24] in Encode.
+	/// Word 24, at offset 96 = 4 × 24, matches result[24] in Decode and data[24] in Encode.
 	/// </summary>
 	[FieldOffset(96)]private uint __bitfield24;
 	public uint padding_240{
-		get{ return (uint)(__bitfield24 & padding_240_MAXVALUE); }
+		get{ return __bitfield24 & padding_240_MAXVALUE; }
 		set{
 			if( value > padding_240_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_240_MAXVALUE + ")" ); }
 			__bitfield24 = value;
@@ -1185,7 +1185,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_250_MAXVALUE = 4294967295;
 	[FieldOffset(100)]private uint __bitfield25;
 	public uint padding_250{
-		get{ return (uint)(__bitfield25 & padding_250_MAXVALUE); }
+		get{ return __bitfield25 & padding_250_MAXVALUE; }
 		set{
 			if( value > padding_250_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_250_MAXVALUE + ")" ); }
 			__bitfield25 = value;
@@ -1195,7 +1195,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_260_MAXVALUE = 4294967295;
 	[FieldOffset(104)]private uint __bitfield26;
 	public uint padding_260{
-		get{ return (uint)(__bitfield26 & padding_260_MAXVALUE); }
+		get{ return __bitfield26 & padding_260_MAXVALUE; }
 		set{
 			if( value > padding_260_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_260_MAXVALUE + ")" ); }
 			__bitfield26 = value;
@@ -1205,7 +1205,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_270_MAXVALUE = 4294967295;
 	[FieldOffset(108)]private uint __bitfield27;
 	public uint padding_270{
-		get{ return (uint)(__bitfield27 & padding_270_MAXVALUE); }
+		get{ return __bitfield27 & padding_270_MAXVALUE; }
 		set{
 			if( value > padding_270_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_270_MAXVALUE + ")" ); }
 			__bitfield27 = value;
@@ -1215,7 +1215,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_280_MAXVALUE = 4294967295;
 	[FieldOffset(112)]private uint __bitfield28;
 	public uint padding_280{
-		get{ return (uint)(__bitfield28 & padding_280_MAXVALUE); }
+		get{ return __bitfield28 & padding_280_MAXVALUE; }
 		set{
 			if( value > padding_280_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_280_MAXVALUE + ")" ); }
 			__bitfield28 = value;
@@ -1225,7 +1225,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_290_MAXVALUE = 4294967295;
 	[FieldOffset(116)]private uint __bitfield29;
 	public uint padding_290{
-		get{ return (uint)(__bitfield29 & padding_290_MAXVALUE); }
+		get{ return __bitfield29 & padding_290_MAXVALUE; }
 		set{
 			if( value > padding_290_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_290_MAXVALUE + ")" ); }
 			__bitfield29 = value;
@@ -1234,11 +1234,11 @@ public struct POwnerData : DatastructInterface{
 
 	public const uint padding_300_MAXVALUE = 4294967295;
 	/// <summary>
-	/// Word 30, at offset 120 = 4 × 30, is read from data[30] and written to tmp[30].
+	/// Word 30, at offset 120 = 4 × 30, is read from data[30] and written to result[30].
 	/// </summary>
 	[FieldOffset(120)]private uint __bitfield30;
 	public uint padding_300{
-		get{ return (uint)(__bitfield30 & padding_300_MAXVALUE); }
+		get{ return __bitfield30 & padding_300_MAXVALUE; }
 		set{
 			if( value > padding_300_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_300_MAXVALUE + ")" ); }
 			__bitfield30 = value;
@@ -1248,7 +1248,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_310_MAXVALUE = 4294967295;
 	[FieldOffset(124)]private uint __bitfield31;
 	public uint padding_310{
-		get{ return (uint)(__bitfield31 & padding_310_MAXVALUE); }
+		get{ return __bitfield31 & padding_310_MAXVALUE; }
 		set{
 			if( value > padding_310_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_310_MAXVALUE + ")" ); }
 			__bitfield31 = value;
@@ -1258,7 +1258,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_320_MAXVALUE = 4294967295;
 	[FieldOffset(128)]private uint __bitfield32;
 	public uint padding_320{
-		get{ return (uint)(__bitfield32 & padding_320_MAXVALUE); }
+		get{ return __bitfield32 & padding_320_MAXVALUE; }
 		set{
 			if( value > padding_320_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_320_MAXVALUE + ")" ); }
 			__bitfield32 = value;
@@ -1268,7 +1268,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_330_MAXVALUE = 4294967295;
 	[FieldOffset(132)]private uint __bitfield33;
 	public uint padding_330{
-		get{ return (uint)(__bitfield33 & padding_330_MAXVALUE); }
+		get{ return __bitfield33 & padding_330_MAXVALUE; }
 		set{
 			if( value > padding_330_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_330_MAXVALUE + ")" ); }
 			__bitfield33 = value;
@@ -1278,7 +1278,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_340_MAXVALUE = 4294967295;
 	[FieldOffset(136)]private uint __bitfield34;
 	public uint padding_340{
-		get{ return (uint)(__bitfield34 & padding_340_MAXVALUE); }
+		get{ return __bitfield34 & padding_340_MAXVALUE; }
 		set{
 			if( value > padding_340_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_340_MAXVALUE + ")" ); }
 			__bitfield34 = value;
@@ -1288,7 +1288,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_350_MAXVALUE = 4294967295;
 	[FieldOffset(140)]private uint __bitfield35;
 	public uint padding_350{
-		get{ return (uint)(__bitfield35 & padding_350_MAXVALUE); }
+		get{ return __bitfield35 & padding_350_MAXVALUE; }
 		set{
 			if( value > padding_350_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_350_MAXVALUE + ")" ); }
 			__bitfield35 = value;
@@ -1298,7 +1298,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_360_MAXVALUE = 4294967295;
 	[FieldOffset(144)]private uint __bitfield36;
 	public uint padding_360{
-		get{ return (uint)(__bitfield36 & padding_360_MAXVALUE); }
+		get{ return __bitfield36 & padding_360_MAXVALUE; }
 		set{
 			if( value > padding_360_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_360_MAXVALUE + ")" ); }
 			__bitfield36 = value;
@@ -1308,7 +1308,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_370_MAXVALUE = 4294967295;
 	[FieldOffset(148)]private uint __bitfield37;
 	public uint padding_370{
-		get{ return (uint)(__bitfield37 & padding_370_MAXVALUE); }
+		get{ return __bitfield37 & padding_370_MAXVALUE; }
 		set{
 			if( value > padding_370_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_370_MAXVALUE + ")" ); }
 			__bitfield37 = value;
@@ -1318,7 +1318,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_380_MAXVALUE = 4294967295;
 	[FieldOffset(152)]private uint __bitfield38;
 	public uint padding_380{
-		get{ return (uint)(__bitfield38 & padding_380_MAXVALUE); }
+		get{ return __bitfield38 & padding_380_MAXVALUE; }
 		set{
 			if( value > padding_380_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_380_MAXVALUE + ")" ); }
 			__bitfield38 = value;
@@ -1328,7 +1328,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_390_MAXVALUE = 4294967295;
 	[FieldOffset(156)]private uint __bitfield39;
 	public uint padding_390{
-		get{ return (uint)(__bitfield39 & padding_390_MAXVALUE); }
+		get{ return __bitfield39 & padding_390_MAXVALUE; }
 		set{
 			if( value > padding_390_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_390_MAXVALUE + ")" ); }
 			__bitfield39 = value;
@@ -1342,7 +1342,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(160)]private uint __bitfield40;
 	public uint padding_400{
-		get{ return (uint)(__bitfield40 & padding_400_MAXVALUE); }
+		get{ return __bitfield40 & padding_400_MAXVALUE; }
 		set{
 			if( value > padding_400_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_400_MAXVALUE + ")" ); }
 			__bitfield40 = value;
@@ -1352,7 +1352,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_410_MAXVALUE = 4294967295;
 	[FieldOffset(164)]private uint __bitfield41;
 	public uint padding_410{
-		get{ return (uint)(__bitfield41 & padding_410_MAXVALUE); }
+		get{ return __bitfield41 & padding_410_MAXVALUE; }
 		set{
 			if( value > padding_410_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_410_MAXVALUE + ")" ); }
 			__bitfield41 = value;
@@ -1362,7 +1362,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_420_MAXVALUE = 4294967295;
 	[FieldOffset(168)]private uint __bitfield42;
 	public uint padding_420{
-		get{ return (uint)(__bitfield42 & padding_420_MAXVALUE); }
+		get{ return __bitfield42 & padding_420_MAXVALUE; }
 		set{
 			if( value > padding_420_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_420_MAXVALUE + ")" ); }
 			__bitfield42 = value;
@@ -1372,7 +1372,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_430_MAXVALUE = 4294967295;
 	[FieldOffset(172)]private uint __bitfield43;
 	public uint padding_430{
-		get{ return (uint)(__bitfield43 & padding_430_MAXVALUE); }
+		get{ return __bitfield43 & padding_430_MAXVALUE; }
 		set{
 			if( value > padding_430_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_430_MAXVALUE + ")" ); }
 			__bitfield43 = value;
@@ -1382,7 +1382,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_440_MAXVALUE = 4294967295;
 	[FieldOffset(176)]private uint __bitfield44;
 	public uint padding_440{
-		get{ return (uint)(__bitfield44 & padding_440_MAXVALUE); }
+		get{ return __bitfield44 & padding_440_MAXVALUE; }
 		set{
 			if( value > padding_440_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_440_MAXVALUE + ")" ); }
 			__bitfield44 = value;
@@ -1392,7 +1392,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_450_MAXVALUE = 4294967295;
 	[FieldOffset(180)]private uint __bitfield45;
 	public uint padding_450{
-		get{ return (uint)(__bitfield45 & padding_450_MAXVALUE); }
+		get{ return __bitfield45 & padding_450_MAXVALUE; }
 		set{
 			if( value > padding_450_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_450_MAXVALUE + ")" ); }
 			__bitfield45 = value;
@@ -1402,7 +1402,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_460_MAXVALUE = 4294967295;
 	[FieldOffset(184)]private uint __bitfield46;
 	public uint padding_460{
-		get{ return (uint)(__bitfield46 & padding_460_MAXVALUE); }
+		get{ return __bitfield46 & padding_460_MAXVALUE; }
 		set{
 			if( value > padding_460_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_460_MAXVALUE + ")" ); }
 			__bitfield46 = value;
@@ -1412,7 +1412,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_470_MAXVALUE = 4294967295;
 	[FieldOffset(188)]private uint __bitfield47;
 	public uint padding_470{
-		get{ return (uint)(__bitfield47 & padding_470_MAXVALUE); }
+		get{ return __bitfield47 & padding_470_MAXVALUE; }
 		set{
 			if( value > padding_470_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_470_MAXVALUE + ")" ); }
 			__bitfield47 = value;
@@ -1422,7 +1422,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_480_MAXVALUE = 4294967295;
 	[FieldOffset(192)]private uint __bitfield48;
 	public uint padding_480{
-		get{ return (uint)(__bitfield48 & padding_480_MAXVALUE); }
+		get{ return __bitfield48 & padding_480_MAXVALUE; }
 		set{
 			if( value > padding_480_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_480_MAXVALUE + ")" ); }
 			__bitfield48 = value;
@@ -1432,7 +1432,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_490_MAXVALUE = 4294967295;
 	[FieldOffset(196)]private uint __bitfield49;
 	public uint padding_490{
-		get{ return (uint)(__bitfield49 & padding_490_MAXVALUE); }
+		get{ return __bitfield49 & padding_490_MAXVALUE; }
 		set{
 			if( value > padding_490_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_490_MAXVALUE + ")" ); }
 			__bitfield49 = value;
@@ -1445,7 +1445,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(200)]private uint __bitfield50;
 	public uint padding_500{
-		get{ return (uint)(__bitfield50 & padding_500_MAXVALUE); }
+		get{ return __bitfield50 & padding_500_MAXVALUE; }
 		set{
 			if( value > padding_500_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_500_MAXVALUE + ")" ); }
 			__bitfield50 = value;
@@ -1455,7 +1455,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_510_MAXVALUE = 4294967295;
 	[FieldOffset(204)]private uint __bitfield51;
 	public uint padding_510{
-		get{ return (uint)(__bitfield51 & padding_510_MAXVALUE); }
+		get{ return __bitfield51 & padding_510_MAXVALUE; }
 		set{
 			if( value > padding_510_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_510_MAXVALUE + ")" ); }
 			__bitfield51 = value;
@@ -1465,7 +1465,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_520_MAXVALUE = 4294967295;
 	[FieldOffset(208)]private uint __bitfield52;
 	public uint padding_520{
-		get{ return (uint)(__bitfield52 & padding_520_MAXVALUE); }
+		get{ return __bitfield52 & padding_520_MAXVALUE; }
 		set{
 			if( value > padding_520_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_520_MAXVALUE + ")" ); }
 			__bitfield52 = value;
@@ -1475,7 +1475,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_530_MAXVALUE = 4294967295;
 	[FieldOffset(212)]private uint __bitfield53;
 	public uint padding_530{
-		get{ return (uint)(__bitfield53 & padding_530_MAXVALUE); }
+		get{ return __bitfield53 & padding_530_MAXVALUE; }
 		set{
 			if( value > padding_530_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_530_MAXVALUE + ")" ); }
 			__bitfield53 = value;
@@ -1485,7 +1485,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_540_MAXVALUE = 4294967295;
 	[FieldOffset(216)]private uint __bitfield54;
 	public uint padding_540{
-		get{ return (uint)(__bitfield54 & padding_540_MAXVALUE); }
+		get{ return __bitfield54 & padding_540_MAXVALUE; }
 		set{
 			if( value > padding_540_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_540_MAXVALUE + ")" ); }
 			__bitfield54 = value;
@@ -1495,7 +1495,7 @@ public struct POwnerData : DatastructInterface{
 	public const uint padding_550_MAXVALUE = 4294967295;
 	[FieldOffset(220)]private uint __bitfield55;
 	public uint padding_550{
-		get{ return (uint)(__bitfield55 & padding_550_MAXVALUE); }
+		get{ return __bitfield55 & padding_550_MAXVALUE; }
 		set{
 			if( value > padding_550_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_550_MAXVALUE + ")" ); }
 			__bitfield55 = value;
@@ -1509,7 +1509,7 @@ public struct POwnerData : DatastructInterface{
 	/// </summary>
 	[FieldOffset(224)]private uint __bitfield56;
 	public uint padding_560{
-		get{ return (uint)(__bitfield56 & padding_560_MAXVALUE); }
+		get{ return __bitfield56 & padding_560_MAXVALUE; }
 		set{
 			if( value > padding_560_MAXVALUE ){ throw new ArgumentException( "最大値を超えてます(0-" + padding_560_MAXVALUE + ")" ); }
 			__bitfield56 = value;
@@ -1526,133 +1526,133 @@ public struct POwnerData : DatastructInterface{
 		// A new zeroed array is made on every call, so a caller can change the returned array
 		// without affecting this struct. Every element starts at 0, and the |= operations below
 		// fill each element only once per field.
-		var tmp = (uint[])new uint[57];
+		var result = new uint[57];
 		// Fields at shift 0 are OR-ed in as read, and the other fields are shifted back up. With
-		// record_win_g1 = 3 and meisei = 5, tmp[0] = 3 | (5 << 14) = 81923.
-		tmp[0]	|=	record_win_g1;
-		tmp[0]	|=	meisei	<< meisei_SHIFT;
-		tmp[1]	|=	padding_1_0;
-		tmp[1]	|=	face_num	<< face_num_SHIFT;
-		tmp[1]	|=	sleeve_pattern	<< sleeve_pattern_SHIFT;
-		tmp[2]	|=	record_win;
-		tmp[2]	|=	record_win_g1_overseas	<< record_win_g1_overseas_SHIFT;
-		tmp[2]	|=	padding_20	<< padding_20_SHIFT;
-		// With syoukin = 1000000, owner_scale = 2 and the other 2-bit fields at 0, tmp[3] ends up
+		// record_win_g1 = 3 and meisei = 5, result[0] = 3 | (5 << 14) = 81923.
+		result[0]	|=	record_win_g1;
+		result[0]	|=	meisei	<< meisei_SHIFT;
+		result[1]	|=	padding_1_0;
+		result[1]	|=	face_num	<< face_num_SHIFT;
+		result[1]	|=	sleeve_pattern	<< sleeve_pattern_SHIFT;
+		result[2]	|=	record_win;
+		result[2]	|=	record_win_g1_overseas	<< record_win_g1_overseas_SHIFT;
+		result[2]	|=	padding_20	<< padding_20_SHIFT;
+		// With syoukin = 1000000, owner_scale = 2 and the other 2-bit fields at 0, result[3] ends up
 		// as 1000000 | 2147483648 = 2148483648.
-		tmp[3]	|=	syoukin;
-		tmp[3]	|=	kanmuri_name1	<< kanmuri_name1_SHIFT;
-		tmp[3]	|=	kanmuri_name2	<< kanmuri_name2_SHIFT;
-		tmp[3]	|=	kanmuri_split	<< kanmuri_split_SHIFT;
-		tmp[3]	|=	owner_scale	<< owner_scale_SHIFT;
-		tmp[4]	|=	padding_4_0;
-		tmp[4]	|=	friendship	<< friendship_SHIFT;
-		tmp[4]	|=	gender	<< gender_SHIFT;
-		tmp[5]	|=	trainer1_num;
-		tmp[5]	|=	trainer2_num	<< trainer2_num_SHIFT;
-		tmp[5]	|=	current_win	<< current_win_SHIFT;
-		tmp[5]	|=	padding_5_0	<< padding_5_0_SHIFT;
-		tmp[6]	|=	bokuzyou_num;
-		tmp[6]	|=	padding_6_0	<< padding_6_0_SHIFT;
-		tmp[6]	|=	chest_pattern	<< chest_pattern_SHIFT;
+		result[3]	|=	syoukin;
+		result[3]	|=	kanmuri_name1	<< kanmuri_name1_SHIFT;
+		result[3]	|=	kanmuri_name2	<< kanmuri_name2_SHIFT;
+		result[3]	|=	kanmuri_split	<< kanmuri_split_SHIFT;
+		result[3]	|=	owner_scale	<< owner_scale_SHIFT;
+		result[4]	|=	padding_4_0;
+		result[4]	|=	friendship	<< friendship_SHIFT;
+		result[4]	|=	gender	<< gender_SHIFT;
+		result[5]	|=	trainer1_num;
+		result[5]	|=	trainer2_num	<< trainer2_num_SHIFT;
+		result[5]	|=	current_win	<< current_win_SHIFT;
+		result[5]	|=	padding_5_0	<< padding_5_0_SHIFT;
+		result[6]	|=	bokuzyou_num;
+		result[6]	|=	padding_6_0	<< padding_6_0_SHIFT;
+		result[6]	|=	chest_pattern	<< chest_pattern_SHIFT;
 		// Full-width fields need no shift, so the value is placed into the array unchanged.
-		tmp[7]	|=	padding_70;
-		tmp[8]	|=	body_pattern;
-		tmp[8]	|=	sleeve_color	<< sleeve_color_SHIFT;
-		tmp[8]	|=	body_backgroundcolor	<< body_backgroundcolor_SHIFT;
-		tmp[8]	|=	sleeve_backgroundcolor	<< sleeve_backgroundcolor_SHIFT;
-		tmp[8]	|=	kanmuri_name1_num	<< kanmuri_name1_num_SHIFT;
-		tmp[9]	|=	kanmuri_name2_num;
-		tmp[9]	|=	family_name1_0	<< family_name1_0_SHIFT;
-		tmp[9]	|=	family_name1_1	<< family_name1_1_SHIFT;
-		tmp[10]	|=	family_name2_0;
-		tmp[10]	|=	family_name2_1	<< family_name2_1_SHIFT;
-		tmp[10]	|=	family_name3_0	<< family_name3_0_SHIFT;
-		tmp[10]	|=	family_name3_1	<< family_name3_1_SHIFT;
-		tmp[11]	|=	family_name4_0;
-		tmp[11]	|=	family_name4_1	<< family_name4_1_SHIFT;
-		tmp[11]	|=	family_name5_0	<< family_name5_0_SHIFT;
-		tmp[11]	|=	family_name5_1	<< family_name5_1_SHIFT;
-		tmp[12]	|=	family_name6_0;
-		tmp[12]	|=	family_name6_1	<< family_name6_1_SHIFT;
-		tmp[12]	|=	padding_11_0	<< padding_11_0_SHIFT;
-		tmp[12]	|=	given_name1_0	<< given_name1_0_SHIFT;
-		tmp[13]	|=	given_name1_1;
-		tmp[13]	|=	given_name2_0	<< given_name2_0_SHIFT;
-		tmp[13]	|=	given_name2_1	<< given_name2_1_SHIFT;
-		tmp[13]	|=	given_name3_0	<< given_name3_0_SHIFT;
-		tmp[14]	|=	given_name3_1;
-		tmp[14]	|=	given_name4_0	<< given_name4_0_SHIFT;
-		tmp[14]	|=	given_name4_1	<< given_name4_1_SHIFT;
-		tmp[14]	|=	given_name5_0	<< given_name5_0_SHIFT;
-		tmp[15]	|=	given_name5_1;
-		tmp[15]	|=	given_name6_0	<< given_name6_0_SHIFT;
-		tmp[15]	|=	given_name6_1	<< given_name6_1_SHIFT;
-		tmp[15]	|=	padding_14_0	<< padding_14_0_SHIFT;
-		tmp[16]	|=	furigana1;
-		tmp[16]	|=	furigana2	<< furigana2_SHIFT;
-		tmp[16]	|=	furigana3	<< furigana3_SHIFT;
-		tmp[16]	|=	furigana4	<< furigana4_SHIFT;
-		tmp[17]	|=	furigana5;
-		tmp[17]	|=	furigana6	<< furigana6_SHIFT;
-		tmp[17]	|=	furigana7	<< furigana7_SHIFT;
-		tmp[17]	|=	furigana8	<< furigana8_SHIFT;
-		tmp[18]	|=	furigana9;
-		tmp[18]	|=	furigana10	<< furigana10_SHIFT;
-		tmp[18]	|=	furigana11	<< furigana11_SHIFT;
-		tmp[18]	|=	furigana12	<< furigana12_SHIFT;
-		tmp[19]	|=	padding_190_0;
-		tmp[19]	|=	club_name1_0	<< club_name1_0_SHIFT;
-		tmp[19]	|=	club_name1_1	<< club_name1_1_SHIFT;
-		tmp[19]	|=	club_name2_0	<< club_name2_0_SHIFT;
-		tmp[20]	|=	club_name2_1;
-		tmp[20]	|=	club_name3_0	<< club_name3_0_SHIFT;
-		tmp[20]	|=	club_name3_1	<< club_name3_1_SHIFT;
-		tmp[20]	|=	club_name4_0	<< club_name4_0_SHIFT;
-		tmp[21]	|=	club_name4_1;
-		tmp[21]	|=	club_name5_0	<< club_name5_0_SHIFT;
-		tmp[21]	|=	club_name5_1	<< club_name5_1_SHIFT;
-		tmp[21]	|=	club_name6_0	<< club_name6_0_SHIFT;
-		tmp[22]	|=	club_name6_1;
-		tmp[22]	|=	padding_220_0	<< padding_220_0_SHIFT;
+		result[7]	|=	padding_70;
+		result[8]	|=	body_pattern;
+		result[8]	|=	sleeve_color	<< sleeve_color_SHIFT;
+		result[8]	|=	body_backgroundcolor	<< body_backgroundcolor_SHIFT;
+		result[8]	|=	sleeve_backgroundcolor	<< sleeve_backgroundcolor_SHIFT;
+		result[8]	|=	kanmuri_name1_num	<< kanmuri_name1_num_SHIFT;
+		result[9]	|=	kanmuri_name2_num;
+		result[9]	|=	family_name1_0	<< family_name1_0_SHIFT;
+		result[9]	|=	family_name1_1	<< family_name1_1_SHIFT;
+		result[10]	|=	family_name2_0;
+		result[10]	|=	family_name2_1	<< family_name2_1_SHIFT;
+		result[10]	|=	family_name3_0	<< family_name3_0_SHIFT;
+		result[10]	|=	family_name3_1	<< family_name3_1_SHIFT;
+		result[11]	|=	family_name4_0;
+		result[11]	|=	family_name4_1	<< family_name4_1_SHIFT;
+		result[11]	|=	family_name5_0	<< family_name5_0_SHIFT;
+		result[11]	|=	family_name5_1	<< family_name5_1_SHIFT;
+		result[12]	|=	family_name6_0;
+		result[12]	|=	family_name6_1	<< family_name6_1_SHIFT;
+		result[12]	|=	padding_11_0	<< padding_11_0_SHIFT;
+		result[12]	|=	given_name1_0	<< given_name1_0_SHIFT;
+		result[13]	|=	given_name1_1;
+		result[13]	|=	given_name2_0	<< given_name2_0_SHIFT;
+		result[13]	|=	given_name2_1	<< given_name2_1_SHIFT;
+		result[13]	|=	given_name3_0	<< given_name3_0_SHIFT;
+		result[14]	|=	given_name3_1;
+		result[14]	|=	given_name4_0	<< given_name4_0_SHIFT;
+		result[14]	|=	given_name4_1	<< given_name4_1_SHIFT;
+		result[14]	|=	given_name5_0	<< given_name5_0_SHIFT;
+		result[15]	|=	given_name5_1;
+		result[15]	|=	given_name6_0	<< given_name6_0_SHIFT;
+		result[15]	|=	given_name6_1	<< given_name6_1_SHIFT;
+		result[15]	|=	padding_14_0	<< padding_14_0_SHIFT;
+		result[16]	|=	furigana1;
+		result[16]	|=	furigana2	<< furigana2_SHIFT;
+		result[16]	|=	furigana3	<< furigana3_SHIFT;
+		result[16]	|=	furigana4	<< furigana4_SHIFT;
+		result[17]	|=	furigana5;
+		result[17]	|=	furigana6	<< furigana6_SHIFT;
+		result[17]	|=	furigana7	<< furigana7_SHIFT;
+		result[17]	|=	furigana8	<< furigana8_SHIFT;
+		result[18]	|=	furigana9;
+		result[18]	|=	furigana10	<< furigana10_SHIFT;
+		result[18]	|=	furigana11	<< furigana11_SHIFT;
+		result[18]	|=	furigana12	<< furigana12_SHIFT;
+		result[19]	|=	padding_190_0;
+		result[19]	|=	club_name1_0	<< club_name1_0_SHIFT;
+		result[19]	|=	club_name1_1	<< club_name1_1_SHIFT;
+		result[19]	|=	club_name2_0	<< club_name2_0_SHIFT;
+		result[20]	|=	club_name2_1;
+		result[20]	|=	club_name3_0	<< club_name3_0_SHIFT;
+		result[20]	|=	club_name3_1	<< club_name3_1_SHIFT;
+		result[20]	|=	club_name4_0	<< club_name4_0_SHIFT;
+		result[21]	|=	club_name4_1;
+		result[21]	|=	club_name5_0	<< club_name5_0_SHIFT;
+		result[21]	|=	club_name5_1	<< club_name5_1_SHIFT;
+		result[21]	|=	club_name6_0	<< club_name6_0_SHIFT;
+		result[22]	|=	club_name6_1;
+		result[22]	|=	padding_220_0	<< padding_220_0_SHIFT;
 		// From index 23 onward, each element is a single full-width padding property, in offset
-		// order up to tmp[56].
-		tmp[23]	|=	padding_230;
-		tmp[24]	|=	padding_240;
-		tmp[25]	|=	padding_250;
-		tmp[26]	|=	padding_260;
-		tmp[27]	|=	padding_270;
-		tmp[28]	|=	padding_280;
-		tmp[29]	|=	padding_290;
-		tmp[30]	|=	padding_300;
-		tmp[31]	|=	padding_310;
-		tmp[32]	|=	padding_320;
-		tmp[33]	|=	padding_330;
-		tmp[34]	|=	padding_340;
-		tmp[35]	|=	padding_350;
-		tmp[36]	|=	padding_360;
-		tmp[37]	|=	padding_370;
-		tmp[38]	|=	padding_380;
-		tmp[39]	|=	padding_390;
-		tmp[40]	|=	padding_400;
-		tmp[41]	|=	padding_410;
-		tmp[42]	|=	padding_420;
-		tmp[43]	|=	padding_430;
-		tmp[44]	|=	padding_440;
-		tmp[45]	|=	padding_450;
-		tmp[46]	|=	padding_460;
-		tmp[47]	|=	padding_470;
-		tmp[48]	|=	padding_480;
-		tmp[49]	|=	padding_490;
-		tmp[50]	|=	padding_500;
-		tmp[51]	|=	padding_510;
-		tmp[52]	|=	padding_520;
-		tmp[53]	|=	padding_530;
-		tmp[54]	|=	padding_540;
-		tmp[55]	|=	padding_550;
-		// tmp[56] is the last element. An array of 57 elements times 4 bytes matches __SIZE__ =
+		// order up to result[56].
+		result[23]	|=	padding_230;
+		result[24]	|=	padding_240;
+		result[25]	|=	padding_250;
+		result[26]	|=	padding_260;
+		result[27]	|=	padding_270;
+		result[28]	|=	padding_280;
+		result[29]	|=	padding_290;
+		result[30]	|=	padding_300;
+		result[31]	|=	padding_310;
+		result[32]	|=	padding_320;
+		result[33]	|=	padding_330;
+		result[34]	|=	padding_340;
+		result[35]	|=	padding_350;
+		result[36]	|=	padding_360;
+		result[37]	|=	padding_370;
+		result[38]	|=	padding_380;
+		result[39]	|=	padding_390;
+		result[40]	|=	padding_400;
+		result[41]	|=	padding_410;
+		result[42]	|=	padding_420;
+		result[43]	|=	padding_430;
+		result[44]	|=	padding_440;
+		result[45]	|=	padding_450;
+		result[46]	|=	padding_460;
+		result[47]	|=	padding_470;
+		result[48]	|=	padding_480;
+		result[49]	|=	padding_490;
+		result[50]	|=	padding_500;
+		result[51]	|=	padding_510;
+		result[52]	|=	padding_520;
+		result[53]	|=	padding_530;
+		result[54]	|=	padding_540;
+		result[55]	|=	padding_550;
+		// result[56] is the last element. An array of 57 elements times 4 bytes matches __SIZE__ =
 		// 228.
-		tmp[56]	|=	padding_560;
-		return tmp;
+		result[56]	|=	padding_560;
+		return result;
 	}
 
 	/// <summary>

@@ -210,7 +210,7 @@ public uint padding_10
         {
             throw new ArgumentException("最大値を超えてます(0-4294967295)");
         }
-        __bitfield1 = (uint)value;
+        __bitfield1 = value;
     }
 }
 
