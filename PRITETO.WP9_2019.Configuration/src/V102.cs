@@ -225,8 +225,7 @@ namespace PRITETO.WP9_2019.Configuration
                 hntc.PointerAddress = 0x14103E3C8;
                 hntc.TableSizeAddress = 0xC881F4;
                 hntc.RecordMaxLength = 0;
-                // Same value as UserNameTableStartNumber; change both together.
-                hntc.StartNumber = 22500;
+                hntc.StartNumber = UserNameTableStartNumber;
 
                 return hntc;
             }

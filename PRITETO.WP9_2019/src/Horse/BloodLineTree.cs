@@ -50,7 +50,6 @@ namespace PRITETO.WP9_2019.Horse
 		/// building each match's subtree before scanning on.
 		/// </summary>
 		private BloodNode CreateChildNode(BloodNode tree) {
-			BloodNode retNode = null;
 			BloodNode backNode = null;
 			var blood_data = new Datastruct.HBloodData ();
 			for (uint i = 0; i < wp_.HBloodTable.RecordCount; i++) {
@@ -66,10 +65,9 @@ namespace PRITETO.WP9_2019.Horse
 					var newNode = new BloodNode () {blood_num = i, nextBrother = backNode};
 					newNode.childNode = CreateChildNode (newNode);
 					backNode = newNode;
-					retNode = newNode;
 				}
 			}
-			return retNode;
+			return backNode;
 		}
 
 		public enum EachStatus{
@@ -121,8 +119,7 @@ namespace PRITETO.WP9_2019.Horse
 						throw new EachBreakException();
 					}
 					if (node_tmp.childNode != null) {
-						var childNode = node_tmp.childNode;
-						NodeEachSub(childNode, obj, func, indentLevel + 1);
+						NodeEachSub(node_tmp.childNode, obj, func, indentLevel + 1);
 					}
 					if (node_tmp.nextBrother == null) {
 						return;

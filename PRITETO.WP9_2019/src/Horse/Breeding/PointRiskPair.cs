@@ -33,10 +33,9 @@ namespace PRITETO.WP9_2019.Horse.Breeding
         }
         public override int GetHashCode()
         {
-            int risk = (int)this.Risk;
             // Point fills the upper half and Risk the lower, so Point 3 with Risk 5 gives 196613.
             // Equal pairs always hash alike.
-            return ((int)this.Point << 16) + risk;
+            return ((int)this.Point << 16) + (int)this.Risk;
         }
         public static bool operator==(PointRiskPair a,PointRiskPair b)
         {
