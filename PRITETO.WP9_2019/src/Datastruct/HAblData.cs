@@ -1673,14 +1673,13 @@ namespace PRITETO.WP9_2019.Datastruct
 		}
 
 		/// <summary>
-		/// Bit 9 of word 4; padding_40_SHIFT also equals 9, though the getter and setter use the
-		/// literal.
+		/// Bit 9 of word 4.
 		/// </summary>
 		public uint padding_40
 		{
 			get
 			{
-				return (__bitfield4 >> 9) & 1;
+				return (__bitfield4 >> padding_40_SHIFT) & 1;
 			}
 
 			set
@@ -1692,7 +1691,7 @@ namespace PRITETO.WP9_2019.Datastruct
 					throw new System.ArgumentException("最大値を超えてます(0-" + 1 +")");
 				}
 
-				__bitfield4 = (__bitfield4 & (~((uint)1 << 9))) | ((value & 1) << 9);
+				__bitfield4 = (__bitfield4 & (~((uint)1 << padding_40_SHIFT))) | ((value & 1) << padding_40_SHIFT);
 			}
 		}
 
@@ -1806,7 +1805,7 @@ namespace PRITETO.WP9_2019.Datastruct
 		{
 			get
 			{
-				return (__bitfield6 >> 4) & 15;
+				return (__bitfield6 >> power_SHIFT) & 15;
 			}
 
 			set
@@ -1816,7 +1815,7 @@ namespace PRITETO.WP9_2019.Datastruct
 					throw new System.ArgumentException("最大値を超えてます(0-" + 15 +")");
 				}
 
-				__bitfield6 = (__bitfield6 & (~((uint)15 << 4))) | ((value & 15) << 4);
+				__bitfield6 = (__bitfield6 & (~((uint)15 << power_SHIFT))) | ((value & 15) << power_SHIFT);
 			}
 		}
 
@@ -1827,7 +1826,7 @@ namespace PRITETO.WP9_2019.Datastruct
 		{
 			get
 			{
-				return (__bitfield6 >> 8) & 15;
+				return (__bitfield6 >> zyuunan_SHIFT) & 15;
 			}
 
 			set
@@ -1837,7 +1836,7 @@ namespace PRITETO.WP9_2019.Datastruct
 					throw new System.ArgumentException("最大値を超えてます(0-" + 15 +")");
 				}
 
-				__bitfield6 = (__bitfield6 & (~((uint)15 << 8))) | ((value & 15) << 8);
+				__bitfield6 = (__bitfield6 & (~((uint)15 << zyuunan_SHIFT))) | ((value & 15) << zyuunan_SHIFT);
 			}
 		}
 
@@ -2052,7 +2051,7 @@ namespace PRITETO.WP9_2019.Datastruct
 				// Word 4 is rebuilt from its four fields, which span 9, 1, 4 and 18 bits for 32 in
 				// total.
 				result[4] = result[4] | (bokuzyou & bokuzyou_MAXVALUE);
-				result[4] = result[4] | ((padding_40 & 1) << 9);
+				result[4] = result[4] | ((padding_40 & 1) << padding_40_SHIFT);
 				result[4] = result[4] | ((babatekisei & 15) << babatekisei_SHIFT);
 				result[4] = result[4] | ((padding_5 & padding_5_MAXVALUE) << padding_5_SHIFT);
 
@@ -2063,8 +2062,8 @@ namespace PRITETO.WP9_2019.Datastruct
 				// Word 6 is reassembled nibble by nibble, from health at shift 0 to padding_60 at
 				// shift 28.
 				result[6] = result[6] | (health & 15);
-				result[6] = result[6] | ((power & 15) << 4);
-				result[6] = result[6] | ((zyuunan & 15) << 8);
+				result[6] = result[6] | ((power & 15) << power_SHIFT);
+				result[6] = result[6] | ((zyuunan & 15) << zyuunan_SHIFT);
 				result[6] = result[6] | ((syunpatsu & 15) << syunpatsu_SHIFT);
 				result[6] = result[6] | ((konzyou & 15) << konzyou_SHIFT);
 				result[6] = result[6] | ((kashikosa & 15) << kashikosa_SHIFT);
