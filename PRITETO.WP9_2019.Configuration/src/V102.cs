@@ -66,8 +66,8 @@ namespace PRITETO.WP9_2019.Configuration
         }
         
         /// <summary>
-        /// Must match HorseNameUserTable.StartNumber; names numbered from 22500 up are read from
-        /// the user table.
+        /// HorseNameUserTable.StartNumber takes this value; names numbered from 22500 up are read
+        /// from the user table.
         /// </summary>
         public UInt32 UserNameTableStartNumber
         {
